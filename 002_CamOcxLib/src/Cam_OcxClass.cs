@@ -345,5 +345,8 @@ namespace Cam_OcxLib
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(68)]
         public virtual extern int SetPdfSize(int size);
+        public virtual extern event global::Cam_OcxLib._DCam_OcxEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event global::Cam_OcxLib._DCam_OcxEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event global::Cam_OcxLib._DCam_OcxEvents_MouseUpEventHandler MouseUp;
     }
 }

@@ -252,5 +252,22 @@ namespace Cam_OcxLib
             Finalize();
             GC.SuppressFinalize(this);
         }
+
+        event _DCam_OcxEvents_MouseDownEventHandler _DCam_OcxEvents_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
+        event _DCam_OcxEvents_MouseMoveEventHandler _DCam_OcxEvents_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
+        event _DCam_OcxEvents_MouseUpEventHandler _DCam_OcxEvents_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
+
+        // Unadvises every sink and releases the connection point; Dispose calls it.
+#pragma warning disable CS0465
+        void Finalize()
+#pragma warning restore CS0465
+        {
+            if (m_ConnectionPoint == null) return;
+            foreach (_DCam_OcxEvents_SinkHelper helper in m_aEventSinkHelpers)
+                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+        }
 	}
 }
