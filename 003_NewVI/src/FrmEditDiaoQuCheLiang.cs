@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
 using NewVI.ViService;
-using NewVI.ViService.VIData;
+using static NewVI.ViService.VIData;
 using System.Data;
-using NewVI.VIService;
 using NewVI.SysAdminService;
 
 namespace NewVI

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using NewVI.ViService.VIData;
+using static NewVI.ViService.VIData;
 
 namespace NewVI
 {

@@ -13,8 +13,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using NewVI.EnforcementService.Enforcement;
-using NewVI.EnforcementService.SysAdmin;
+using static NewVI.EnforcementService.Enforcement;
+using static NewVI.EnforcementService.SysAdmin;
 using NewVI.ViService;
 
 namespace NewVI

@@ -320,6 +320,19 @@ namespace NewVI.ViService {
             }
         }
         
+        /// <summary>
+        /// True for a service on this machine at a port of 1024 or above (a development server),
+        /// which is called with the user's default credentials.
+        /// </summary>
+        private bool IsLocalFileSystemWebService(string url) {
+            if (string.IsNullOrEmpty(url)) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            return ((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0));
+        }
+        
         /// <remarks/>
         public event SaveKouCheShenPiCompletedEventHandler SaveKouCheShenPiCompleted;
         
@@ -795,6 +808,1051 @@ namespace NewVI.ViService {
                         dt涉案财物操作步骤,
                         dt车辆进出场});
             return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetCertByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.涉案证件DataTable GetCertByID(int iPropertyID) {
+            object[] results = this.Invoke("GetCertByID", new object[] {
+                        iPropertyID});
+            return ((VIData.涉案证件DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetChuLiCheLiangByOprStepID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.处理车辆DataTable GetChuLiCheLiangByOprStepID(int iOprStepID) {
+            object[] results = this.Invoke("GetChuLiCheLiangByOprStepID", new object[] {
+                        iOprStepID});
+            return ((VIData.处理车辆DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetChuLiJieGuoByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.处理结果DataTable GetChuLiJieGuoByID(int iOprStepID) {
+            object[] results = this.Invoke("GetChuLiJieGuoByID", new object[] {
+                        iOprStepID});
+            return ((VIData.处理结果DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDepartByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.部门DataTable GetDepartByID(int iDepartID) {
+            object[] results = this.Invoke("GetDepartByID", new object[] {
+                        iDepartID});
+            return ((VIData.部门DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDiaoQuCheLiangByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.调取车辆DataTable GetDiaoQuCheLiangByID(int iOprStepID) {
+            object[] results = this.Invoke("GetDiaoQuCheLiangByID", new object[] {
+                        iOprStepID});
+            return ((VIData.调取车辆DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetFacilityByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.保管场所DataTable GetFacilityByID(int iFacilityID) {
+            object[] results = this.Invoke("GetFacilityByID", new object[] {
+                        iFacilityID});
+            return ((VIData.保管场所DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetFanHuanZhengJianByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.返还证件DataTable GetFanHuanZhengJianByID(int iOprStepID) {
+            object[] results = this.Invoke("GetFanHuanZhengJianByID", new object[] {
+                        iOprStepID});
+            return ((VIData.返还证件DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetFundByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.涉案资金DataTable GetFundByID(int iPropertyID) {
+            object[] results = this.Invoke("GetFundByID", new object[] {
+                        iPropertyID});
+            return ((VIData.涉案资金DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetGongGaoCheLiangByOprStepID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.公告车辆DataTable GetGongGaoCheLiangByOprStepID(int iOprStepID) {
+            object[] results = this.Invoke("GetGongGaoCheLiangByOprStepID", new object[] {
+                        iOprStepID});
+            return ((VIData.公告车辆DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetGuiHuanCheLiangByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.归还车辆DataTable GetGuiHuanCheLiangByID(int iOprStepID) {
+            object[] results = this.Invoke("GetGuiHuanCheLiangByID", new object[] {
+                        iOprStepID});
+            return ((VIData.归还车辆DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetKouCheDengJiByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.扣车登记DataTable GetKouCheDengJiByID(int iOprStepID) {
+            object[] results = this.Invoke("GetKouCheDengJiByID", new object[] {
+                        iOprStepID});
+            return ((VIData.扣车登记DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetKouZhengDengJiByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.扣证登记DataTable GetKouZhengDengJiByID(int iOprStepID) {
+            object[] results = this.Invoke("GetKouZhengDengJiByID", new object[] {
+                        iOprStepID});
+            return ((VIData.扣证登记DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetOprByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.涉案财物操作DataTable GetOprByID(int iOprID) {
+            object[] results = this.Invoke("GetOprByID", new object[] {
+                        iOprID});
+            return ((VIData.涉案财物操作DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetPropertyByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.涉案财物DataTable GetPropertyByID(int iPropertyID) {
+            object[] results = this.Invoke("GetPropertyByID", new object[] {
+                        iPropertyID});
+            return ((VIData.涉案财物DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetStoreRightsByFacilityID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.保管权限DataTable GetStoreRightsByFacilityID(int iFacilityID) {
+            object[] results = this.Invoke("GetStoreRightsByFacilityID", new object[] {
+                        iFacilityID});
+            return ((VIData.保管权限DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetVehicleByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.涉案车辆DataTable GetVehicleByID(int iPropertyID) {
+            object[] results = this.Invoke("GetVehicleByID", new object[] {
+                        iPropertyID});
+            return ((VIData.涉案车辆DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetZiJinDengJiByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.资金登记DataTable GetZiJinDengJiByID(int iOprStepID) {
+            object[] results = this.Invoke("GetZiJinDengJiByID", new object[] {
+                        iOprStepID});
+            return ((VIData.资金登记DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetZiJinLingQuByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.资金领取DataTable GetZiJinLingQuByID(int iOprStepID) {
+            object[] results = this.Invoke("GetZiJinLingQuByID", new object[] {
+                        iOprStepID});
+            return ((VIData.资金领取DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetOrganByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.执法机构DataTable GetOrganByID(int iOrganID) {
+            object[] results = this.Invoke("GetOrganByID", new object[] {
+                        iOrganID});
+            return ((VIData.执法机构DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetLoginUsersByOrganID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.用户DataTable GetLoginUsersByOrganID(int iOrganID) {
+            object[] results = this.Invoke("GetLoginUsersByOrganID", new object[] {
+                        iOrganID});
+            return ((VIData.用户DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDepartsByOrganID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.部门DataTable GetDepartsByOrganID(int iOrganID) {
+            object[] results = this.Invoke("GetDepartsByOrganID", new object[] {
+                        iOrganID});
+            return ((VIData.部门DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetFacilitiesByOrganID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.保管场所DataTable GetFacilitiesByOrganID(int iOrganID) {
+            object[] results = this.Invoke("GetFacilitiesByOrganID", new object[] {
+                        iOrganID});
+            return ((VIData.保管场所DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetOprsByPropertyID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.涉案财物操作DataTable GetOprsByPropertyID(int iPropertyID) {
+            object[] results = this.Invoke("GetOprsByPropertyID", new object[] {
+                        iPropertyID});
+            return ((VIData.涉案财物操作DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetOprStepsByOprID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.涉案财物操作步骤DataTable GetOprStepsByOprID(int iOprID) {
+            object[] results = this.Invoke("GetOprStepsByOprID", new object[] {
+                        iOprID});
+            return ((VIData.涉案财物操作步骤DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetFanHuanCheLiangByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.返还车辆DataTable GetFanHuanCheLiangByID(int iOprStepID) {
+            object[] results = this.Invoke("GetFanHuanCheLiangByID", new object[] {
+                        iOprStepID});
+            return ((VIData.返还车辆DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetZiJinJinChuGuiByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.资金进出柜DataTable GetZiJinJinChuGuiByID(int iOprStepID) {
+            object[] results = this.Invoke("GetZiJinJinChuGuiByID", new object[] {
+                        iOprStepID});
+            return ((VIData.资金进出柜DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetGongGaoByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.公告DataTable GetGongGaoByID(int iGongGaoID) {
+            object[] results = this.Invoke("GetGongGaoByID", new object[] {
+                        iGongGaoID});
+            return ((VIData.公告DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetGongGaoCheLiangByGongGaoID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.公告车辆DataTable GetGongGaoCheLiangByGongGaoID(int iGongGaoID) {
+            object[] results = this.Invoke("GetGongGaoCheLiangByGongGaoID", new object[] {
+                        iGongGaoID});
+            return ((VIData.公告车辆DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetChuLiByID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.处理DataTable GetChuLiByID(int iChuLiID) {
+            object[] results = this.Invoke("GetChuLiByID", new object[] {
+                        iChuLiID});
+            return ((VIData.处理DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetChuLiCheLiangByChuLiID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.处理车辆DataTable GetChuLiCheLiangByChuLiID(int iChuLiID) {
+            object[] results = this.Invoke("GetChuLiCheLiangByChuLiID", new object[] {
+                        iChuLiID});
+            return ((VIData.处理车辆DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetOprStepsByOprIDAndStepType", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.涉案财物操作步骤DataTable GetOprStepsByOprIDAndStepType(int iOprID, 涉案财物操作步骤 enumStepType) {
+            object[] results = this.Invoke("GetOprStepsByOprIDAndStepType", new object[] {
+                        iOprID,
+                        enumStepType});
+            return ((VIData.涉案财物操作步骤DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetOprsByPropertyIDAndOprType", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.涉案财物操作DataTable GetOprsByPropertyIDAndOprType(int iPropertyID, 涉案财物操作类型 enumOprType) {
+            object[] results = this.Invoke("GetOprsByPropertyIDAndOprType", new object[] {
+                        iPropertyID,
+                        enumOprType});
+            return ((VIData.涉案财物操作DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetOptionsByNameAndOrganID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.自定义参数DataTable GetOptionsByNameAndOrganID(自定义参数 enumOptionName, int iOrganID) {
+            object[] results = this.Invoke("GetOptionsByNameAndOrganID", new object[] {
+                        enumOptionName,
+                        iOrganID});
+            return ((VIData.自定义参数DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetOprNo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetOprNo() {
+            object[] results = this.Invoke("GetOprNo", new object[0]);
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetPropertyNo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetPropertyNo(涉案财物类别 enumPropertyType) {
+            object[] results = this.Invoke("GetPropertyNo", new object[] {
+                        enumPropertyType});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetData", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetData(SysAdmin.查询条件DataTable dt查询条件, string strSelect, string strFrom) {
+            object[] results = this.Invoke("GetData", new object[] {
+                        dt查询条件,
+                        strSelect,
+                        strFrom});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Login", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string Login(string strUserName, string strPassword) {
+            object[] results = this.Invoke("Login", new object[] {
+                        strUserName,
+                        strPassword});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetCurrentLogin", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public VIData.用户DataTable GetCurrentLogin() {
+            object[] results = this.Invoke("GetCurrentLogin", new object[0]);
+            return ((VIData.用户DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AddVclOprPermission", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AddVclOprPermission(ref SysAdmin.查询条件DataTable dt查询条件) {
+            object[] results = this.Invoke("AddVclOprPermission", new object[] {
+                        dt查询条件});
+            dt查询条件 = ((SysAdmin.查询条件DataTable)(results[1]));
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AddCertOprPermission", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AddCertOprPermission(ref SysAdmin.查询条件DataTable dt查询条件) {
+            object[] results = this.Invoke("AddCertOprPermission", new object[] {
+                        dt查询条件});
+            dt查询条件 = ((SysAdmin.查询条件DataTable)(results[1]));
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AddFundOprPermission", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AddFundOprPermission(ref SysAdmin.查询条件DataTable dt查询条件) {
+            object[] results = this.Invoke("AddFundOprPermission", new object[] {
+                        dt查询条件});
+            dt查询条件 = ((SysAdmin.查询条件DataTable)(results[1]));
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AddDataPermission", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string AddDataPermission(ref SysAdmin.查询条件DataTable dt查询条件) {
+            object[] results = this.Invoke("AddDataPermission", new object[] {
+                        dt查询条件});
+            dt查询条件 = ((SysAdmin.查询条件DataTable)(results[1]));
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteDiaoQuCheLiang", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string DeleteDiaoQuCheLiang(int iOprID) {
+            object[] results = this.Invoke("DeleteDiaoQuCheLiang", new object[] {
+                        iOprID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteFanHuanCheLiang", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string DeleteFanHuanCheLiang(int iOprID) {
+            object[] results = this.Invoke("DeleteFanHuanCheLiang", new object[] {
+                        iOprID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteFanHuanZhengJian", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string DeleteFanHuanZhengJian(int iOprID) {
+            object[] results = this.Invoke("DeleteFanHuanZhengJian", new object[] {
+                        iOprID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteKouCheDengJi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string DeleteKouCheDengJi(int iOprID) {
+            object[] results = this.Invoke("DeleteKouCheDengJi", new object[] {
+                        iOprID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteKouZhengDengJi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string DeleteKouZhengDengJi(int iOprID) {
+            object[] results = this.Invoke("DeleteKouZhengDengJi", new object[] {
+                        iOprID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteZiJinDengJi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string DeleteZiJinDengJi(int iOprID) {
+            object[] results = this.Invoke("DeleteZiJinDengJi", new object[] {
+                        iOprID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteZiJinLingQu", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string DeleteZiJinLingQu(int iOprID) {
+            object[] results = this.Invoke("DeleteZiJinLingQu", new object[] {
+                        iOprID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveKouZhengBaoLingDaoShenPi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveKouZhengBaoLingDaoShenPi(int iOprID) {
+            object[] results = this.Invoke("SaveKouZhengBaoLingDaoShenPi", new object[] {
+                        iOprID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveFanHuanZhengJianBaoLingDaoShenPi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveFanHuanZhengJianBaoLingDaoShenPi(int iOprID) {
+            object[] results = this.Invoke("SaveFanHuanZhengJianBaoLingDaoShenPi", new object[] {
+                        iOprID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveZiJinDengJiBaoLingDaoShenPi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveZiJinDengJiBaoLingDaoShenPi(int iOprID) {
+            object[] results = this.Invoke("SaveZiJinDengJiBaoLingDaoShenPi", new object[] {
+                        iOprID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveZiJinLingQuBaoLingDaoShenPi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveZiJinLingQuBaoLingDaoShenPi(int iOprID) {
+            object[] results = this.Invoke("SaveZiJinLingQuBaoLingDaoShenPi", new object[] {
+                        iOprID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveKouZhengShenPi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveKouZhengShenPi(int iOprID, 审批结论 enumCheckResult, string strRemark, System.DateTime dtCheckTime) {
+            object[] results = this.Invoke("SaveKouZhengShenPi", new object[] {
+                        iOprID,
+                        enumCheckResult,
+                        strRemark,
+                        dtCheckTime});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveFanHuanZhengJianShenPi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveFanHuanZhengJianShenPi(int iOprID, 审批结论 enumCheckResult, string strRemark, System.DateTime dtCheckTime) {
+            object[] results = this.Invoke("SaveFanHuanZhengJianShenPi", new object[] {
+                        iOprID,
+                        enumCheckResult,
+                        strRemark,
+                        dtCheckTime});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveZiJinDengJiShenPi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveZiJinDengJiShenPi(int iOprID, 审批结论 enumCheckResult, string strRemark, System.DateTime dtCheckTime) {
+            object[] results = this.Invoke("SaveZiJinDengJiShenPi", new object[] {
+                        iOprID,
+                        enumCheckResult,
+                        strRemark,
+                        dtCheckTime});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveZiJinLingQuShenPi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveZiJinLingQuShenPi(int iOprID, 审批结论 enumCheckResult, string strRemark, System.DateTime dtCheckTime) {
+            object[] results = this.Invoke("SaveZiJinLingQuShenPi", new object[] {
+                        iOprID,
+                        enumCheckResult,
+                        strRemark,
+                        dtCheckTime});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveChuLiJieGuo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveChuLiJieGuo(VIData.涉案财物DataTable dt涉案财物, VIData.涉案财物操作DataTable dt涉案财物操作, VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤, VIData.处理结果DataTable dt处理结果) {
+            object[] results = this.Invoke("SaveChuLiJieGuo", new object[] {
+                        dt涉案财物,
+                        dt涉案财物操作,
+                        dt涉案财物操作步骤,
+                        dt处理结果});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveDiaoQuCheLiang", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveDiaoQuCheLiang(VIData.涉案财物DataTable dt涉案财物, VIData.涉案财物操作DataTable dt涉案财物操作, VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤, VIData.调取车辆DataTable dt调取车辆) {
+            object[] results = this.Invoke("SaveDiaoQuCheLiang", new object[] {
+                        dt涉案财物,
+                        dt涉案财物操作,
+                        dt涉案财物操作步骤,
+                        dt调取车辆});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveFanHuanZhengJian", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveFanHuanZhengJian(VIData.涉案财物DataTable dt涉案财物, VIData.涉案财物操作DataTable dt涉案财物操作, VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤, VIData.返还证件DataTable dt返还证件) {
+            object[] results = this.Invoke("SaveFanHuanZhengJian", new object[] {
+                        dt涉案财物,
+                        dt涉案财物操作,
+                        dt涉案财物操作步骤,
+                        dt返还证件});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveGuiHuanCheLiang", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveGuiHuanCheLiang(VIData.涉案财物DataTable dt涉案财物, VIData.涉案财物操作DataTable dt涉案财物操作, VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤, VIData.归还车辆DataTable dt归还车辆) {
+            object[] results = this.Invoke("SaveGuiHuanCheLiang", new object[] {
+                        dt涉案财物,
+                        dt涉案财物操作,
+                        dt涉案财物操作步骤,
+                        dt归还车辆});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveZhengJianJinChuGui", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveZhengJianJinChuGui(VIData.涉案财物DataTable dt涉案财物, VIData.涉案财物操作DataTable dt涉案财物操作, VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤, VIData.证件进出柜DataTable dt证件进出柜) {
+            object[] results = this.Invoke("SaveZhengJianJinChuGui", new object[] {
+                        dt涉案财物,
+                        dt涉案财物操作,
+                        dt涉案财物操作步骤,
+                        dt证件进出柜});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveZiJinLingQu", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveZiJinLingQu(VIData.涉案财物DataTable dt涉案财物, VIData.涉案财物操作DataTable dt涉案财物操作, VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤, VIData.资金领取DataTable dt资金领取) {
+            object[] results = this.Invoke("SaveZiJinLingQu", new object[] {
+                        dt涉案财物,
+                        dt涉案财物操作,
+                        dt涉案财物操作步骤,
+                        dt资金领取});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveFanHuanCheLiang", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveFanHuanCheLiang(VIData.涉案财物DataTable dt涉案财物, VIData.涉案财物操作DataTable dt涉案财物操作, VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤, VIData.返还车辆DataTable dt返还车辆) {
+            object[] results = this.Invoke("SaveFanHuanCheLiang", new object[] {
+                        dt涉案财物,
+                        dt涉案财物操作,
+                        dt涉案财物操作步骤,
+                        dt返还车辆});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveZiJinJinChuGui", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveZiJinJinChuGui(VIData.涉案财物DataTable dt涉案财物, VIData.涉案财物操作DataTable dt涉案财物操作, VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤, VIData.资金进出柜DataTable dt资金进出柜) {
+            object[] results = this.Invoke("SaveZiJinJinChuGui", new object[] {
+                        dt涉案财物,
+                        dt涉案财物操作,
+                        dt涉案财物操作步骤,
+                        dt资金进出柜});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveKouCheDengJi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveKouCheDengJi(VIData.涉案财物DataTable dt涉案财物, VIData.涉案车辆DataTable dt涉案车辆, VIData.涉案财物操作DataTable dt涉案财物操作, VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤, VIData.扣车登记DataTable dt扣车登记, VIData.车辆进出场DataTable dt车辆进出场) {
+            object[] results = this.Invoke("SaveKouCheDengJi", new object[] {
+                        dt涉案财物,
+                        dt涉案车辆,
+                        dt涉案财物操作,
+                        dt涉案财物操作步骤,
+                        dt扣车登记,
+                        dt车辆进出场});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveKouZhengDengJi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveKouZhengDengJi(VIData.涉案财物DataTable dt涉案财物, VIData.涉案证件DataTable dt涉案证件, VIData.涉案财物操作DataTable dt涉案财物操作, VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤, VIData.扣证登记DataTable dt扣证登记) {
+            object[] results = this.Invoke("SaveKouZhengDengJi", new object[] {
+                        dt涉案财物,
+                        dt涉案证件,
+                        dt涉案财物操作,
+                        dt涉案财物操作步骤,
+                        dt扣证登记});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SaveZiJinDengJi", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveZiJinDengJi(VIData.涉案财物DataTable dt涉案财物, VIData.涉案资金DataTable dt涉案资金, VIData.涉案财物操作DataTable dt涉案财物操作, VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤, VIData.资金登记DataTable dt资金登记) {
+            object[] results = this.Invoke("SaveZiJinDengJi", new object[] {
+                        dt涉案财物,
+                        dt涉案资金,
+                        dt涉案财物操作,
+                        dt涉案财物操作步骤,
+                        dt资金登记});
+            return ((string)(results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    public delegate void SaveKouCheShenPiCompletedEventHandler(object sender, SaveKouCheShenPiCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetCheLiangJinChuChangByIDCompletedEventHandler(object sender, GetCheLiangJinChuChangByIDCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveCheLiangJinChuChangCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveCheLiangJinChuChang2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetGongGaoByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetGongGaosByConditionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetGongGaoCheLiangByOprStepIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetGongGaoCheLiangByGongGaoIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveGongGaoCheLiangCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DeleteGongGaoCheLiangCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetChuLiByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetChuLisByConditionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetChuLiCheLiangByOprStepIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetChuLiCheLiangByChuLiIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveChuLiCheLiangCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DeleteChuLiCheLiangCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetChuLiJieGuoByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveChuLiJieGuoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetKouZhengDengJiByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveKouZhengDengJiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DeleteKouZhengDengJiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveKouZhengBaoLingDaoShenPiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetFanHuanZhengJianByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveFanHuanZhengJianCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DeleteFanHuanZhengJianCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveFanHuanZhengJianBaoLingDaoShenPiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveKouZhengShenPiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveFanHuanZhengJianShenPiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetZhengJianJinChuGuiByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveZhengJianJinChuGuiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetZiJinDengJiByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveZiJinDengJiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DeleteZiJinDengJiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveZiJinDengJiBaoLingDaoShenPiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetZiJinLingQuByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveZiJinLingQuCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DeleteZiJinLingQuCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveZiJinLingQuBaoLingDaoShenPiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveZiJinDengJiShenPiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveZiJinLingQuShenPiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetZiJinJinChuGuiByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveZiJinJinChuGuiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void AddVclOprPermissionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void AddCertOprPermissionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void AddFundOprPermissionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void AddDataPermissionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetEnumValuesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetData2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetVehicleInAnalysisCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetVehicleOutAnalysisCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetCertInAnalysisCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetCertOutAnalysisCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetFundInAnalysisCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetFundOutAnalysisCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOrganByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOrgansByParentIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOrgansByConditionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveOrgansCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void RegisterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetDepartByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetDepartsByOrganIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetDepartsByConditionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveDepartsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetFacilityByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetFacilitiesByOrganIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetFacilitiesByDepartIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetFacilitiesByOrganIDAndTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetFacilitiesByDepartIDAndTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetFacilitiesByConditionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetParkByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetStoreCabByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetStoreRoomByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveFacilitiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOptionsByOrganIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOptionsByNameAndOrganIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveOptionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetTop20NotesByOrganIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetNoteByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetNotesByOrganIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetNotesByConditionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveNotesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetLoginUserCountByUserNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetLoginsByTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetCurrentLoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetLoginUserByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetLoginUsersByOrganIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetLoginUsersByDepartIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetLoginUsersByConditionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOrganUserByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetParkUserByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveUsersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void LoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void ChangePasswordCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void ResetPasswordCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetLoginLogsByLoginIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveLoginLogsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetMenuRightsByLoginUserIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetMenuRightByLoginUserIDAndFunctionIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveMenuRightsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetStoreRightsByLoginUserIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetStoreRightsByFacilityIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveStoreRightsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetPropertyByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetVehiclesByTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetPropertiesByConditionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetVehicleByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetVehiclesByConditionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetCertByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetFundByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SavePropertiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetPropertyNoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOprNoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOprByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOprsByPropertyIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOprsByPropertyIDAndOprTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOprsByConditionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOprStepByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOprStepsByOprIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOprStepsByOprIDAndStepTypeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetOprStepsByConditionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetCountByForceNoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetKouCheDengJiByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveKouCheDengJiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DeleteKouCheDengJiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetFanHuanCheLiangByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveFanHuanCheLiangCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DeleteFanHuanCheLiangCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetDiaoQuCheLiangByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveDiaoQuCheLiangCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DeleteDiaoQuCheLiangCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void GetGuiHuanCheLiangByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void SaveGuiHuanCheLiangCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SaveKouCheShenPiCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveKouCheShenPiCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetCheLiangJinChuChangByIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetCheLiangJinChuChangByIDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public VIData.车辆进出场DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((VIData.车辆进出场DataTable)(this.results[0]));
+            }
         }
     }
 }
