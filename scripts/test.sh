@@ -3,3 +3,4 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 scripts/setup.sh newvi_test fresh
+MONO_IOMAP=all xvfb-run -a dotnet test tests/NewVI.Tests --no-build

@@ -1,0 +1,77 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace NewVI
+{
+    /// <summary>
+    /// 主窗口: the task lists in tabs and the 业务登记 menu, which opens the forms that start a
+    /// new flow.
+    /// </summary>
+    public partial class FrmMain : Form
+    {
+        public FrmMain()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmMain_Load(object sender, EventArgs e)
+        {
+            this.Text += " - " + CommonClass.CurrentOrgan.执法机构名称 + " " + CommonClass.CurrentLoginUser.姓名;
+        }
+
+        private void AddList(string title, BaseUserControl list)
+        {
+            TabPage page = new TabPage(title);
+            list.Dock = DockStyle.Fill;
+            page.Controls.Add(list);
+            tabLists.TabPages.Add(page);
+            list.InitControls();
+        }
+
+        private void AddMenu(string text, Action open)
+        {
+            mnu业务登记.DropDownItems.Add(text, null, (s, e) => open());
+        }
+
+        /// <summary>
+        /// Asks for a 涉案财物编号 and returns the ID of that property of the user's organ, or -1
+        /// when the user cancels or no such property exists (which the user is told).
+        /// </summary>
+        private int AskPropertyID(string title)
+        {
+            string strNo;
+            using (Form frm = new Form())
+            {
+                TextBox tbx = new TextBox { Name = "tbx涉案财物编号", Location = new Point(20, 20), Width = 320, MaxLength = 50 };
+                Button btn = new Button { Name = "btnOK", Text = "确定(&S)", DialogResult = DialogResult.OK, Location = new Point(240, 60), AutoSize = true };
+                frm.Text = title + " - 请输入涉案财物编号";
+                frm.ClientSize = new Size(360, 105);
+                frm.FormBorderStyle = FormBorderStyle.FixedDialog;
+                frm.MaximizeBox = frm.MinimizeBox = false;
+                frm.StartPosition = FormStartPosition.CenterParent;
+                frm.Controls.AddRange(new Control[] { tbx, btn });
+                frm.AcceptButton = btn;
+                if (frm.ShowDialog(this) != DialogResult.OK || tbx.Text.Trim() == "") return -1;
+                strNo = tbx.Text.Trim();
+            }
+
+            ViService.SysAdmin.查询条件DataTable _查询条件 = new ViService.SysAdmin.查询条件DataTable();
+            _查询条件.Add查询条件Row("M.涉案财物编号 = @涉案财物编号", "@涉案财物编号", strNo);
+            string strErr = CommonClass._BnsVIData.AddDataPermission(ref _查询条件);
+            if (strErr != "OK")
+            {
+                MessageBox.Show(strErr, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return -1;
+            }
+            DataTable dt = CommonClass._BnsVIData.GetData(_查询条件, "SELECT M.涉案财物ID", "FROM 涉案财物 M INNER JOIN 部门 B ON M.部门ID=B.部门ID");
+            if (dt.Rows.Count == 0)
+            {
+                MessageBox.Show("没有编号为" + strNo + "的涉案财物！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return -1;
+            }
+            return Convert.ToInt32(dt.Rows[0]["涉案财物ID"]);
+        }
+    }
+}
