@@ -1,0 +1,443 @@
+-- Database of the server stand-in (stubs/ViServer), which replaces the real server's database.
+-- One table per typed table of the client's data contract (same table and column names, the
+-- first column is the key); enum values are stored by their names. Extra columns: 用户.密码
+-- (SHA-256 hex of the password) and 涉案财物.登记时间. 计数器 holds the counters of GetCounter.
+-- Load it into an empty utf8mb4 database: mysql DBNAME < schema.sql
+SET NAMES utf8mb4;
+
+CREATE TABLE `涉案财物` (
+  `涉案财物ID` INT NOT NULL DEFAULT 0,
+  `部门ID` INT NOT NULL DEFAULT 0,
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `保管场所ID` INT NOT NULL DEFAULT 0,
+  `保管人员ID` INT NOT NULL DEFAULT 0,
+  `涉案财物类别` VARCHAR(255) NOT NULL DEFAULT '',
+  `涉案财物编号` VARCHAR(255) NOT NULL DEFAULT '',
+  `备注` TEXT NOT NULL DEFAULT '',
+  `状态` VARCHAR(255) NOT NULL DEFAULT '',
+  `状态时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `扣留时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `返还时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `停放天数` INT NOT NULL DEFAULT 0,
+  `登记时间` DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  PRIMARY KEY (`涉案财物ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `涉案车辆` (
+  `涉案财物ID` INT NOT NULL DEFAULT 0,
+  `车辆类别` VARCHAR(255) NOT NULL DEFAULT '',
+  `车牌号码` VARCHAR(255) NOT NULL DEFAULT '',
+  `车牌颜色` VARCHAR(255) NOT NULL DEFAULT '',
+  `发动机号` VARCHAR(255) NOT NULL DEFAULT '',
+  `车架号` VARCHAR(255) NOT NULL DEFAULT '',
+  `厂牌型号` VARCHAR(255) NOT NULL DEFAULT '',
+  `车身颜色` VARCHAR(255) NOT NULL DEFAULT '',
+  `车主姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `车主身份证号` VARCHAR(255) NOT NULL DEFAULT '',
+  `车主联系方式` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `涉案证件` (
+  `涉案财物ID` INT NOT NULL DEFAULT 0,
+  `证件类别` VARCHAR(255) NOT NULL DEFAULT '',
+  `驾驶证号` VARCHAR(255) NOT NULL DEFAULT '',
+  `档案编号` VARCHAR(255) NOT NULL DEFAULT '',
+  `准驾车型` VARCHAR(255) NOT NULL DEFAULT '',
+  `发证机关` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `涉案资金` (
+  `涉案财物ID` INT NOT NULL DEFAULT 0,
+  `资金数额` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `资金用途` TEXT NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `涉案财物操作` (
+  `涉案财物操作ID` INT NOT NULL DEFAULT 0,
+  `涉案财物ID` INT NOT NULL DEFAULT 0,
+  `操作类型` VARCHAR(255) NOT NULL DEFAULT '',
+  `操作流水号` VARCHAR(255) NOT NULL DEFAULT '',
+  `操作状态` VARCHAR(255) NOT NULL DEFAULT '',
+  `操作时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `操作员账号ID` INT NOT NULL DEFAULT 0,
+  `操作员姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `操作员部门ID` INT NOT NULL DEFAULT 0,
+  `操作员部门名称` VARCHAR(255) NOT NULL DEFAULT '',
+  `操作员单位ID` INT NOT NULL DEFAULT 0,
+  `操作员单位名称` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作ID`),
+  KEY (`涉案财物ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `涉案财物操作步骤` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `涉案财物操作ID` INT NOT NULL DEFAULT 0,
+  `操作名称` VARCHAR(255) NOT NULL DEFAULT '',
+  `操作状态` VARCHAR(255) NOT NULL DEFAULT '',
+  `操作时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `操作员账号ID` INT NOT NULL DEFAULT 0,
+  `操作员姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `操作员部门ID` INT NOT NULL DEFAULT 0,
+  `操作员部门名称` VARCHAR(255) NOT NULL DEFAULT '',
+  `操作员单位ID` INT NOT NULL DEFAULT 0,
+  `操作员单位名称` VARCHAR(255) NOT NULL DEFAULT '',
+  `备注` TEXT NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作步骤ID`),
+  KEY (`涉案财物操作ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `扣车登记` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员1姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `执法人员2姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `扣留原因` TEXT NOT NULL DEFAULT '',
+  `扣留时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `违法地点` VARCHAR(255) NOT NULL DEFAULT '',
+  `违法行为代码` VARCHAR(255) NOT NULL DEFAULT '',
+  `备注` TEXT NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `车辆进出场` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `里程表读数` INT NOT NULL DEFAULT 0,
+  `车辆外观` TEXT NOT NULL DEFAULT '',
+  `车内物品` TEXT NOT NULL DEFAULT '',
+  `车上货物` TEXT NOT NULL DEFAULT '',
+  `停车位编号` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `扣证登记` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `行政强制措施文号` VARCHAR(255) NOT NULL DEFAULT '',
+  `行政强制措施凭证号` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员1姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `执法人员2姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `扣留原因` TEXT NOT NULL DEFAULT '',
+  `扣留时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `违法时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `违法地点` VARCHAR(255) NOT NULL DEFAULT '',
+  `违法行为ID` INT NOT NULL DEFAULT 0,
+  `违法行为代码` VARCHAR(255) NOT NULL DEFAULT '',
+  `违法行为名称` VARCHAR(255) NOT NULL DEFAULT '',
+  `采取强制措施的依据` TEXT NOT NULL DEFAULT '',
+  `采取的强制措施` TEXT NOT NULL DEFAULT '',
+  `驾驶人姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `驾驶人住址` VARCHAR(255) NOT NULL DEFAULT '',
+  `驾驶人联系方式` VARCHAR(255) NOT NULL DEFAULT '',
+  `驾驶人职业` VARCHAR(255) NOT NULL DEFAULT '',
+  `驾驶人政治面貌` VARCHAR(255) NOT NULL DEFAULT '',
+  `车辆类别` VARCHAR(255) NOT NULL DEFAULT '',
+  `车牌号码` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `返还车辆` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员1姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `执法人员2姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `领车截止日期` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `领车人姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `领车人身份证号` VARCHAR(255) NOT NULL DEFAULT '',
+  `领车人联系方式` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `调取车辆` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员1姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `执法人员2姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `调取事由` TEXT NOT NULL DEFAULT '',
+  `预计归还日期` DATETIME NOT NULL DEFAULT '1900-01-01',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `归还车辆` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员1姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `执法人员2姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `返还证件` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员1姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `执法人员2姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `领证截止日期` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `领证人姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `领证人身份证号` VARCHAR(255) NOT NULL DEFAULT '',
+  `领证人联系方式` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `证件进出柜` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `柜内编号` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `资金登记` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员1姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `执法人员2姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `登记时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `驾驶人姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `驾驶人住址` VARCHAR(255) NOT NULL DEFAULT '',
+  `驾驶人身份证号` VARCHAR(255) NOT NULL DEFAULT '',
+  `驾驶人联系方式` VARCHAR(255) NOT NULL DEFAULT '',
+  `驾驶人职业` VARCHAR(255) NOT NULL DEFAULT '',
+  `驾驶人政治面貌` VARCHAR(255) NOT NULL DEFAULT '',
+  `车辆类别` VARCHAR(255) NOT NULL DEFAULT '',
+  `车牌号码` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `资金领取` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员1姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `执法人员2姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `领取截止日期` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `领取人姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `领取人身份证号` VARCHAR(255) NOT NULL DEFAULT '',
+  `领取人联系方式` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `资金进出柜` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `柜内编号` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `公告` (
+  `公告ID` INT NOT NULL DEFAULT 0,
+  `执法机构ID` INT NOT NULL DEFAULT 0,
+  `公告标题` VARCHAR(255) NOT NULL DEFAULT '',
+  `公告内容` TEXT NOT NULL DEFAULT '',
+  `公告日期` DATETIME NOT NULL DEFAULT '1900-01-01',
+  PRIMARY KEY (`公告ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `公告车辆` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `公告ID` INT NOT NULL DEFAULT 0,
+  `涉案财物ID` INT NOT NULL DEFAULT 0,
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `处理` (
+  `处理ID` INT NOT NULL DEFAULT 0,
+  `执法机构ID` INT NOT NULL DEFAULT 0,
+  `处理方式` VARCHAR(255) NOT NULL DEFAULT '',
+  `处理单位` VARCHAR(255) NOT NULL DEFAULT '',
+  `处理日期` DATETIME NOT NULL DEFAULT '1900-01-01',
+  PRIMARY KEY (`处理ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `处理车辆` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `处理ID` INT NOT NULL DEFAULT 0,
+  `涉案财物ID` INT NOT NULL DEFAULT 0,
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `处理结果` (
+  `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
+  `处理结果` TEXT NOT NULL DEFAULT '',
+  `处理日期` DATETIME NOT NULL DEFAULT '1900-01-01',
+  PRIMARY KEY (`涉案财物操作步骤ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `执法机构` (
+  `执法机构ID` INT NOT NULL DEFAULT 0,
+  `执法机构名称` VARCHAR(255) NOT NULL DEFAULT '',
+  `机构简称` VARCHAR(255) NOT NULL DEFAULT '',
+  `行政区划代码` VARCHAR(255) NOT NULL DEFAULT '',
+  `上级机关` VARCHAR(255) NOT NULL DEFAULT '',
+  `人民政府` VARCHAR(255) NOT NULL DEFAULT '',
+  `人民法院` VARCHAR(255) NOT NULL DEFAULT '',
+  `是否打印单位公章` TINYINT(1) NOT NULL DEFAULT 0,
+  `是否打印执法人员手写签名` TINYINT(1) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`执法机构ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `部门` (
+  `部门ID` INT NOT NULL DEFAULT 0,
+  `执法机构ID` INT NOT NULL DEFAULT 0,
+  `部门名称` VARCHAR(255) NOT NULL DEFAULT '',
+  `部门地址` VARCHAR(255) NOT NULL DEFAULT '',
+  `部门联系电话` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`部门ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `用户` (
+  `用户ID` INT NOT NULL DEFAULT 0,
+  `执法机构ID` INT NOT NULL DEFAULT 0,
+  `部门ID` INT NOT NULL DEFAULT 0,
+  `用户名` VARCHAR(255) NOT NULL DEFAULT '',
+  `姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `用户类别` VARCHAR(255) NOT NULL DEFAULT '',
+  `密码` CHAR(64) NOT NULL DEFAULT '',
+  PRIMARY KEY (`用户ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `保管场所` (
+  `保管场所ID` INT NOT NULL DEFAULT 0,
+  `执法机构ID` INT NOT NULL DEFAULT 0,
+  `场所类别` VARCHAR(255) NOT NULL DEFAULT '',
+  `场所名称` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`保管场所ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `保管权限` (
+  `保管权限ID` INT NOT NULL DEFAULT 0,
+  `保管场所ID` INT NOT NULL DEFAULT 0,
+  `用户ID` INT NOT NULL DEFAULT 0,
+  PRIMARY KEY (`保管权限ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `自定义参数` (
+  `自定义参数ID` INT NOT NULL DEFAULT 0,
+  `执法机构ID` INT NOT NULL DEFAULT 0,
+  `参数名称` VARCHAR(255) NOT NULL DEFAULT '',
+  `参数值` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`自定义参数ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `附件` (
+  `附件ID` INT NOT NULL DEFAULT 0,
+  `主体种类` VARCHAR(255) NOT NULL DEFAULT '',
+  `主体ID` INT NOT NULL DEFAULT 0,
+  `文件名` VARCHAR(255) NOT NULL DEFAULT '',
+  `文件内容` LONGBLOB NULL,
+  `上传时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  PRIMARY KEY (`附件ID`),
+  KEY (`主体种类`, `主体ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `违法停车告知单` (
+  `违法停车告知单ID` INT NOT NULL DEFAULT 0,
+  `执法机关` VARCHAR(255) NOT NULL DEFAULT '',
+  `文书编号` VARCHAR(255) NOT NULL DEFAULT '',
+  `车辆牌号` VARCHAR(255) NOT NULL DEFAULT '',
+  `车身颜色` VARCHAR(255) NOT NULL DEFAULT '',
+  `车辆类型` VARCHAR(255) NOT NULL DEFAULT '',
+  `号牌颜色` VARCHAR(255) NOT NULL DEFAULT '',
+  `违法停车时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `违法停车地点` VARCHAR(255) NOT NULL DEFAULT '',
+  `接受处理机关` VARCHAR(255) NOT NULL DEFAULT '',
+  `接受处理机关地址` VARCHAR(255) NOT NULL DEFAULT '',
+  `接受处理机关联系电话` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `日期` DATETIME NOT NULL DEFAULT '1900-01-01',
+  PRIMARY KEY (`违法停车告知单ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `公安交通管理简易程序处罚决定书` (
+  `公安交通管理简易程序处罚决定书ID` INT NOT NULL DEFAULT 0,
+  `执法机关` VARCHAR(255) NOT NULL DEFAULT '',
+  `文书编号` VARCHAR(255) NOT NULL DEFAULT '',
+  `被处罚人` VARCHAR(255) NOT NULL DEFAULT '',
+  `机动车驾驶证档案编号` VARCHAR(255) NOT NULL DEFAULT '',
+  `机动车驾驶证或居民身份证号码` VARCHAR(255) NOT NULL DEFAULT '',
+  `准驾车型` VARCHAR(255) NOT NULL DEFAULT '',
+  `联系方式` VARCHAR(255) NOT NULL DEFAULT '',
+  `车辆牌号` VARCHAR(255) NOT NULL DEFAULT '',
+  `车辆类型` VARCHAR(255) NOT NULL DEFAULT '',
+  `发证机关` VARCHAR(255) NOT NULL DEFAULT '',
+  `违法时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `违法地点` VARCHAR(255) NOT NULL DEFAULT '',
+  `违法行为名称` VARCHAR(255) NOT NULL DEFAULT '',
+  `违法行为代码` VARCHAR(255) NOT NULL DEFAULT '',
+  `处罚依据` TEXT NOT NULL DEFAULT '',
+  `处罚决定` TEXT NOT NULL DEFAULT '',
+  `记分` INT NOT NULL DEFAULT 0,
+  `复议机关` VARCHAR(255) NOT NULL DEFAULT '',
+  `诉讼法院` VARCHAR(255) NOT NULL DEFAULT '',
+  `处罚地点` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `日期` DATETIME NOT NULL DEFAULT '1900-01-01',
+  PRIMARY KEY (`公安交通管理简易程序处罚决定书ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `道路交通安全违法行为处理通知书` (
+  `道路交通安全违法行为处理通知书ID` INT NOT NULL DEFAULT 0,
+  `执法机构ID` INT NOT NULL DEFAULT 0,
+  `部门ID` INT NOT NULL DEFAULT 0,
+  `部门` VARCHAR(255) NOT NULL DEFAULT '',
+  `创建人ID` INT NOT NULL DEFAULT 0,
+  `创建人` VARCHAR(255) NOT NULL DEFAULT '',
+  `文书编号` VARCHAR(255) NOT NULL DEFAULT '',
+  `当事人` VARCHAR(255) NOT NULL DEFAULT '',
+  `联系方式` VARCHAR(255) NOT NULL DEFAULT '',
+  `机动车驾驶证或居民身份证号码` VARCHAR(255) NOT NULL DEFAULT '',
+  `机动车驾驶证档案编号` VARCHAR(255) NOT NULL DEFAULT '',
+  `发证机关` VARCHAR(255) NOT NULL DEFAULT '',
+  `准驾车型` VARCHAR(255) NOT NULL DEFAULT '',
+  `车辆牌号` VARCHAR(255) NOT NULL DEFAULT '',
+  `车辆类型` VARCHAR(255) NOT NULL DEFAULT '',
+  `违法时间` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `违法地点` VARCHAR(255) NOT NULL DEFAULT '',
+  `违法行为ID` INT NOT NULL DEFAULT 0,
+  `违法行为名称` VARCHAR(255) NOT NULL DEFAULT '',
+  `违法行为代码` VARCHAR(255) NOT NULL DEFAULT '',
+  `处罚依据` TEXT NOT NULL DEFAULT '',
+  `接受处理机关` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员1ID` INT NOT NULL DEFAULT 0,
+  `执法人员1姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法人员2ID` INT NOT NULL DEFAULT 0,
+  `执法人员2姓名` VARCHAR(255) NOT NULL DEFAULT '',
+  `执法机关` VARCHAR(255) NOT NULL DEFAULT '',
+  `日期` DATETIME NOT NULL DEFAULT '1900-01-01',
+  `备注` TEXT NOT NULL DEFAULT '',
+  PRIMARY KEY (`道路交通安全违法行为处理通知书ID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+CREATE TABLE `计数器` (
+  `计数器名称` VARCHAR(190) NOT NULL,
+  `计数值` INT NOT NULL DEFAULT 0,
+  PRIMARY KEY (`计数器名称`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- Seed rows a fresh install needs: one organ, one department, two users (admin / admin123 and
+-- police / police123), a vehicle lot and a property room that both users may keep things in,
+-- and the options of the vehicle drop-down lists.
+INSERT INTO `执法机构` VALUES (1, '西安市公安局交通警察支队', '西市交警', '610100', '西安市公安局', '西安市人民政府', '西安市新城区人民法院', 1, 1);
+INSERT INTO `部门` VALUES (1, 1, '事故处理大队', '西安市新城区长乐路1号', '029-86000000');
+INSERT INTO `用户` VALUES
+  (1, 1, 1, 'admin', '王管理', '管理员', SHA2('admin123', 256)),
+  (2, 1, 1, 'police', '李警官', '普通用户', SHA2('police123', 256));
+INSERT INTO `保管场所` VALUES
+  (1, 1, '涉案车辆停车场', '长乐路涉案车辆停车场'),
+  (2, 1, '涉案财物保管室', '支队涉案财物保管室');
+INSERT INTO `保管权限` VALUES (1, 1, 1), (2, 1, 2), (3, 2, 1), (4, 2, 2);
+INSERT INTO `自定义参数` VALUES
+  (1, 1, '车辆类别', '小型汽车'), (2, 1, '车辆类别', '大型汽车'), (3, 1, '车辆类别', '摩托车'),
+  (4, 1, '车牌颜色', '蓝色'), (5, 1, '车牌颜色', '黄色'), (6, 1, '车牌颜色', '绿色'),
+  (7, 1, '车身颜色', '白色'), (8, 1, '车身颜色', '黑色'), (9, 1, '车身颜色', '银色'), (10, 1, '车身颜色', '红色'),
+  (11, 1, '车牌号码前缀', '陕A'), (12, 1, '车牌号码前缀', '陕B'), (13, 1, '车牌号码前缀', '陕C');
+-- Counters of the seeded tables start past their rows, so IDs drawn later never collide.
+INSERT INTO `计数器` VALUES ('执法机构', 1), ('部门', 1), ('用户', 2), ('保管场所', 2), ('保管权限', 4), ('自定义参数', 13);
