@@ -2,7 +2,7 @@ namespace NewVI.Properties {
     
     /// <summary>
     /// Application settings, read from NewVI.exe.config (App.config): the address of each web
-    /// service.
+    /// service and the print folder.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
@@ -39,6 +39,14 @@ namespace NewVI.Properties {
         public string NewVI_EnforcementService_EnforcementService {
             get {
                 return ((string)(this["NewVI_EnforcementService_EnforcementService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Print")]
+        public string PrintFolder {
+            get {
+                return ((string)(this["PrintFolder"]));
             }
         }
     }
