@@ -101,6 +101,7 @@ namespace NewVI
             this.btn打印涉案财物标签.Name = "btn打印涉案财物标签";
             this.btn打印涉案财物标签.Size = new System.Drawing.Size(240, 26);
             this.btn打印涉案财物标签.Text = "打印涉案财物标签";
+            this.btn打印涉案财物标签.Click += new System.EventHandler(this.btn打印涉案财物标签_Click);
             // 
             // ucEditKouZhengDengJi1
             // 
