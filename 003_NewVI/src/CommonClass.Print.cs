@@ -12,8 +12,8 @@ using Xdr = DocumentFormat.OpenXml.Drawing.Spreadsheet;
 namespace NewVI
 {
     /// <summary>
-    /// Printing: the documents are filled from the templates in the Templates folder beside the
-    /// program. The printer is a device; its stand-in is the print folder (setting PrintFolder),
+    /// Printing: the documents are filled from the templates in the Templates folder beside
+    /// NewVI.exe. The printer is a device; its stand-in is the print folder (setting PrintFolder),
     /// where every printed document is written under the template's name and the time.
     /// </summary>
     public static partial class CommonClass
@@ -165,10 +165,12 @@ namespace NewVI
         /// </summary>
         static string CopyTemplate(string strTemplateFile)
         {
-            string strFolder = Path.Combine(Application.StartupPath, Properties.Settings.Default.PrintFolder);
+            // NewVI.exe所在目录（由别的程序加载时Application.StartupPath是那个程序的目录）
+            string strProgramFolder = Path.GetDirectoryName(typeof(CommonClass).Assembly.Location);
+            string strFolder = Path.Combine(strProgramFolder, Properties.Settings.Default.PrintFolder);
             Directory.CreateDirectory(strFolder);
             string strFile = Path.Combine(strFolder, Path.GetFileNameWithoutExtension(strTemplateFile) + DateTime.Now.ToString("_yyyyMMddHHmmssfff") + Path.GetExtension(strTemplateFile));
-            File.Copy(Path.Combine(Application.StartupPath, "Templates", strTemplateFile), strFile);
+            File.Copy(Path.Combine(strProgramFolder, "Templates", strTemplateFile), strFile);
             return strFile;
         }
 
