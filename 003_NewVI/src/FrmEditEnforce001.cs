@@ -76,6 +76,8 @@ namespace NewVI
                     return;
                 }
 
+                // saved: a second save updates this document instead of adding another
+                dr.AcceptChanges();
                 this.btnPrint.Enabled = true;
                 MessageBox.Show("登记成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

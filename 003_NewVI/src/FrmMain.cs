@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using NewVI.EnforcementService;
 
 namespace NewVI
 {
@@ -19,6 +20,22 @@ namespace NewVI
         private void FrmMain_Load(object sender, EventArgs e)
         {
             this.Text += " - " + CommonClass.CurrentOrgan.执法机构名称 + " " + CommonClass.CurrentLoginUser.姓名;
+            AddList("违法行为处理通知书", new ucEnforce003List());
+            AddMenu("违法停车告知单", () =>
+            {
+                var dr = NewDocument(new Enforcement.违法停车告知单DataTable());
+                dr.接受处理机关 = CommonClass.CurrentDepartment.部门名称;
+                dr.接受处理机关地址 = CommonClass.CurrentDepartment.部门地址;
+                dr.接受处理机关联系电话 = CommonClass.CurrentDepartment.部门联系电话;
+                dr.违法停车时间 = DateTime.Now;
+                new FrmEditEnforce001 { dr = dr }.ShowDialog(this);
+            });
+            AddMenu("简易程序处罚决定书", () =>
+            {
+                var dr = NewDocument(new Enforcement.公安交通管理简易程序处罚决定书DataTable());
+                dr.违法时间 = DateTime.Now;
+                new FrmEditEnforce002 { dr = dr }.ShowDialog(this);
+            });
         }
 
         private void AddList(string title, BaseUserControl list)
@@ -33,6 +50,21 @@ namespace NewVI
         private void AddMenu(string text, Action open)
         {
             mnu业务登记.DropDownItems.Add(text, null, (s, e) => open());
+        }
+
+        /// <summary>
+        /// A new enforcement document, filled as ucEnforce003List fills a new notice; the rest is
+        /// left empty.
+        /// </summary>
+        private static TRow NewDocument<TRow>(TypedTable<TRow> dt) where TRow : DataRow
+        {
+            TRow dr = (TRow)dt.NewRow();
+            dr["执法机关"] = CommonClass.CurrentOrgan.执法机构名称;
+            dr["文书编号"] = CommonClass.CurrentOrgan.行政区划代码;
+            dr["执法人员1ID"] = CommonClass.CurrentLoginUser.用户ID;
+            dr["日期"] = DateTime.Now;
+            dt.Rows.Add(dr);
+            return dr;
         }
 
         /// <summary>
