@@ -360,7 +360,7 @@ namespace NewVI
             this.clb准驾车型.MultiColumn = true;
             this.clb准驾车型.Location = new System.Drawing.Point(153, 142);
             this.clb准驾车型.Name = "clb准驾车型";
-            this.clb准驾车型.Size = new System.Drawing.Size(834, 29);
+            this.clb准驾车型.Size = new System.Drawing.Size(834, 52);
             this.clb准驾车型.TabIndex = 20;
             // 
             // label12
@@ -368,7 +368,7 @@ namespace NewVI
             this.label12.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label12.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label12.Location = new System.Drawing.Point(20, 170);
+            this.label12.Location = new System.Drawing.Point(20, 193);
             this.label12.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(134, 29);
@@ -382,7 +382,7 @@ namespace NewVI
             this.tbx车辆牌号.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx车辆牌号.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.tbx车辆牌号.MaxLength = 10;
-            this.tbx车辆牌号.Location = new System.Drawing.Point(153, 170);
+            this.tbx车辆牌号.Location = new System.Drawing.Point(153, 193);
             this.tbx车辆牌号.Margin = new System.Windows.Forms.Padding(5);
             this.tbx车辆牌号.Name = "tbx车辆牌号";
             this.tbx车辆牌号.Size = new System.Drawing.Size(190, 29);
@@ -393,7 +393,7 @@ namespace NewVI
             this.label13.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label13.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label13.Location = new System.Drawing.Point(342, 170);
+            this.label13.Location = new System.Drawing.Point(342, 193);
             this.label13.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(134, 29);
@@ -405,7 +405,7 @@ namespace NewVI
             // 
             this.cbb车辆类型.FormattingEnabled = true;
             this.cbb车辆类型.MaxLength = 20;
-            this.cbb车辆类型.Location = new System.Drawing.Point(475, 170);
+            this.cbb车辆类型.Location = new System.Drawing.Point(475, 193);
             this.cbb车辆类型.Name = "cbb车辆类型";
             this.cbb车辆类型.Size = new System.Drawing.Size(190, 29);
             this.cbb车辆类型.TabIndex = 24;
@@ -415,7 +415,7 @@ namespace NewVI
             this.label14.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label14.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label14.Location = new System.Drawing.Point(664, 170);
+            this.label14.Location = new System.Drawing.Point(664, 193);
             this.label14.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(134, 29);
@@ -427,7 +427,7 @@ namespace NewVI
             // 
             this.dtp违法时间.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtp违法时间.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtp违法时间.Location = new System.Drawing.Point(797, 170);
+            this.dtp违法时间.Location = new System.Drawing.Point(797, 193);
             this.dtp违法时间.Name = "dtp违法时间";
             this.dtp违法时间.Size = new System.Drawing.Size(190, 29);
             this.dtp违法时间.TabIndex = 26;
@@ -437,7 +437,7 @@ namespace NewVI
             this.label15.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label15.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label15.Location = new System.Drawing.Point(20, 198);
+            this.label15.Location = new System.Drawing.Point(20, 221);
             this.label15.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(134, 29);
@@ -450,7 +450,7 @@ namespace NewVI
             this.tbx违法地点.BackColor = System.Drawing.SystemColors.Window;
             this.tbx违法地点.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx违法地点.MaxLength = 100;
-            this.tbx违法地点.Location = new System.Drawing.Point(153, 198);
+            this.tbx违法地点.Location = new System.Drawing.Point(153, 221);
             this.tbx违法地点.Margin = new System.Windows.Forms.Padding(5);
             this.tbx违法地点.Name = "tbx违法地点";
             this.tbx违法地点.Size = new System.Drawing.Size(834, 29);
@@ -461,7 +461,7 @@ namespace NewVI
             this.label16.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label16.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label16.Location = new System.Drawing.Point(20, 226);
+            this.label16.Location = new System.Drawing.Point(20, 249);
             this.label16.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(134, 29);
@@ -474,7 +474,7 @@ namespace NewVI
             this.tbx违法行为名称.BackColor = System.Drawing.SystemColors.Window;
             this.tbx违法行为名称.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx违法行为名称.MaxLength = 100;
-            this.tbx违法行为名称.Location = new System.Drawing.Point(153, 226);
+            this.tbx违法行为名称.Location = new System.Drawing.Point(153, 249);
             this.tbx违法行为名称.Margin = new System.Windows.Forms.Padding(5);
             this.tbx违法行为名称.Name = "tbx违法行为名称";
             this.tbx违法行为名称.Size = new System.Drawing.Size(512, 29);
@@ -485,7 +485,7 @@ namespace NewVI
             this.label17.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label17.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label17.Location = new System.Drawing.Point(664, 226);
+            this.label17.Location = new System.Drawing.Point(664, 249);
             this.label17.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(134, 29);
@@ -498,7 +498,7 @@ namespace NewVI
             this.tbx违法行为代码.BackColor = System.Drawing.SystemColors.Window;
             this.tbx违法行为代码.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx违法行为代码.MaxLength = 10;
-            this.tbx违法行为代码.Location = new System.Drawing.Point(797, 226);
+            this.tbx违法行为代码.Location = new System.Drawing.Point(797, 249);
             this.tbx违法行为代码.Margin = new System.Windows.Forms.Padding(5);
             this.tbx违法行为代码.Name = "tbx违法行为代码";
             this.tbx违法行为代码.Size = new System.Drawing.Size(190, 29);
@@ -509,7 +509,7 @@ namespace NewVI
             this.label18.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label18.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label18.Location = new System.Drawing.Point(20, 254);
+            this.label18.Location = new System.Drawing.Point(20, 277);
             this.label18.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(455, 29);
@@ -522,7 +522,7 @@ namespace NewVI
             this.label19.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label19.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label19.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label19.Location = new System.Drawing.Point(475, 254);
+            this.label19.Location = new System.Drawing.Point(475, 277);
             this.label19.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(170, 29);
@@ -535,7 +535,7 @@ namespace NewVI
             this.label20.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label20.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label20.Location = new System.Drawing.Point(646, 254);
+            this.label20.Location = new System.Drawing.Point(646, 277);
             this.label20.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(170, 29);
@@ -548,7 +548,7 @@ namespace NewVI
             this.label21.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label21.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label21.Location = new System.Drawing.Point(817, 254);
+            this.label21.Location = new System.Drawing.Point(817, 277);
             this.label21.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(170, 29);
@@ -559,7 +559,7 @@ namespace NewVI
             // chk依据1
             // 
             this.chk依据1.AutoSize = true;
-            this.chk依据1.Location = new System.Drawing.Point(20, 282);
+            this.chk依据1.Location = new System.Drawing.Point(20, 305);
             this.chk依据1.Name = "chk依据1";
             this.chk依据1.TabIndex = 37;
             this.chk依据1.Text = "《中华人民共和国道路交通安全法》";
@@ -570,7 +570,7 @@ namespace NewVI
             this.tbx依据1条.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据1条.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据1条.MaxLength = 10;
-            this.tbx依据1条.Location = new System.Drawing.Point(475, 282);
+            this.tbx依据1条.Location = new System.Drawing.Point(475, 305);
             this.tbx依据1条.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据1条.Name = "tbx依据1条";
             this.tbx依据1条.Size = new System.Drawing.Size(170, 29);
@@ -581,7 +581,7 @@ namespace NewVI
             this.tbx依据1款.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据1款.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据1款.MaxLength = 10;
-            this.tbx依据1款.Location = new System.Drawing.Point(646, 282);
+            this.tbx依据1款.Location = new System.Drawing.Point(646, 305);
             this.tbx依据1款.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据1款.Name = "tbx依据1款";
             this.tbx依据1款.Size = new System.Drawing.Size(170, 29);
@@ -592,7 +592,7 @@ namespace NewVI
             this.tbx依据1项.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据1项.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据1项.MaxLength = 10;
-            this.tbx依据1项.Location = new System.Drawing.Point(817, 282);
+            this.tbx依据1项.Location = new System.Drawing.Point(817, 305);
             this.tbx依据1项.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据1项.Name = "tbx依据1项";
             this.tbx依据1项.Size = new System.Drawing.Size(170, 29);
@@ -601,7 +601,7 @@ namespace NewVI
             // chk依据2
             // 
             this.chk依据2.AutoSize = true;
-            this.chk依据2.Location = new System.Drawing.Point(20, 310);
+            this.chk依据2.Location = new System.Drawing.Point(20, 333);
             this.chk依据2.Name = "chk依据2";
             this.chk依据2.TabIndex = 41;
             this.chk依据2.Text = "《中华人民共和国道路交通安全法实施条例》";
@@ -612,7 +612,7 @@ namespace NewVI
             this.tbx依据2条.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据2条.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据2条.MaxLength = 10;
-            this.tbx依据2条.Location = new System.Drawing.Point(475, 310);
+            this.tbx依据2条.Location = new System.Drawing.Point(475, 333);
             this.tbx依据2条.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据2条.Name = "tbx依据2条";
             this.tbx依据2条.Size = new System.Drawing.Size(170, 29);
@@ -623,7 +623,7 @@ namespace NewVI
             this.tbx依据2款.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据2款.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据2款.MaxLength = 10;
-            this.tbx依据2款.Location = new System.Drawing.Point(646, 310);
+            this.tbx依据2款.Location = new System.Drawing.Point(646, 333);
             this.tbx依据2款.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据2款.Name = "tbx依据2款";
             this.tbx依据2款.Size = new System.Drawing.Size(170, 29);
@@ -634,7 +634,7 @@ namespace NewVI
             this.tbx依据2项.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据2项.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据2项.MaxLength = 10;
-            this.tbx依据2项.Location = new System.Drawing.Point(817, 310);
+            this.tbx依据2项.Location = new System.Drawing.Point(817, 333);
             this.tbx依据2项.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据2项.Name = "tbx依据2项";
             this.tbx依据2项.Size = new System.Drawing.Size(170, 29);
@@ -643,7 +643,7 @@ namespace NewVI
             // chk依据3
             // 
             this.chk依据3.AutoSize = true;
-            this.chk依据3.Location = new System.Drawing.Point(20, 338);
+            this.chk依据3.Location = new System.Drawing.Point(20, 361);
             this.chk依据3.Name = "chk依据3";
             this.chk依据3.TabIndex = 45;
             this.chk依据3.Text = "《校车安全管理条例》";
@@ -654,7 +654,7 @@ namespace NewVI
             this.tbx依据3条.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据3条.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据3条.MaxLength = 10;
-            this.tbx依据3条.Location = new System.Drawing.Point(475, 338);
+            this.tbx依据3条.Location = new System.Drawing.Point(475, 361);
             this.tbx依据3条.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据3条.Name = "tbx依据3条";
             this.tbx依据3条.Size = new System.Drawing.Size(170, 29);
@@ -665,7 +665,7 @@ namespace NewVI
             this.tbx依据3款.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据3款.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据3款.MaxLength = 10;
-            this.tbx依据3款.Location = new System.Drawing.Point(646, 338);
+            this.tbx依据3款.Location = new System.Drawing.Point(646, 361);
             this.tbx依据3款.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据3款.Name = "tbx依据3款";
             this.tbx依据3款.Size = new System.Drawing.Size(170, 29);
@@ -676,7 +676,7 @@ namespace NewVI
             this.tbx依据3项.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据3项.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据3项.MaxLength = 10;
-            this.tbx依据3项.Location = new System.Drawing.Point(817, 338);
+            this.tbx依据3项.Location = new System.Drawing.Point(817, 361);
             this.tbx依据3项.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据3项.Name = "tbx依据3项";
             this.tbx依据3项.Size = new System.Drawing.Size(170, 29);
@@ -685,7 +685,7 @@ namespace NewVI
             // chk依据4
             // 
             this.chk依据4.AutoSize = true;
-            this.chk依据4.Location = new System.Drawing.Point(20, 366);
+            this.chk依据4.Location = new System.Drawing.Point(20, 389);
             this.chk依据4.Name = "chk依据4";
             this.chk依据4.TabIndex = 49;
             this.chk依据4.Text = "《陕西省实施〈中华人民共和国道路交通安全法〉办法》";
@@ -696,7 +696,7 @@ namespace NewVI
             this.tbx依据4条.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据4条.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据4条.MaxLength = 10;
-            this.tbx依据4条.Location = new System.Drawing.Point(475, 366);
+            this.tbx依据4条.Location = new System.Drawing.Point(475, 389);
             this.tbx依据4条.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据4条.Name = "tbx依据4条";
             this.tbx依据4条.Size = new System.Drawing.Size(170, 29);
@@ -707,7 +707,7 @@ namespace NewVI
             this.tbx依据4款.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据4款.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据4款.MaxLength = 10;
-            this.tbx依据4款.Location = new System.Drawing.Point(646, 366);
+            this.tbx依据4款.Location = new System.Drawing.Point(646, 389);
             this.tbx依据4款.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据4款.Name = "tbx依据4款";
             this.tbx依据4款.Size = new System.Drawing.Size(170, 29);
@@ -718,7 +718,7 @@ namespace NewVI
             this.tbx依据4项.BackColor = System.Drawing.SystemColors.Window;
             this.tbx依据4项.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx依据4项.MaxLength = 10;
-            this.tbx依据4项.Location = new System.Drawing.Point(817, 366);
+            this.tbx依据4项.Location = new System.Drawing.Point(817, 389);
             this.tbx依据4项.Margin = new System.Windows.Forms.Padding(5);
             this.tbx依据4项.Name = "tbx依据4项";
             this.tbx依据4项.Size = new System.Drawing.Size(170, 29);
@@ -729,7 +729,7 @@ namespace NewVI
             this.label22.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label22.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label22.Location = new System.Drawing.Point(20, 394);
+            this.label22.Location = new System.Drawing.Point(20, 417);
             this.label22.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(134, 29);
@@ -740,7 +740,7 @@ namespace NewVI
             // chk警告
             // 
             this.chk警告.AutoSize = true;
-            this.chk警告.Location = new System.Drawing.Point(153, 394);
+            this.chk警告.Location = new System.Drawing.Point(153, 417);
             this.chk警告.Name = "chk警告";
             this.chk警告.TabIndex = 54;
             this.chk警告.Text = "警告";
@@ -749,7 +749,7 @@ namespace NewVI
             // chk罚款
             // 
             this.chk罚款.AutoSize = true;
-            this.chk罚款.Location = new System.Drawing.Point(342, 394);
+            this.chk罚款.Location = new System.Drawing.Point(342, 417);
             this.chk罚款.Name = "chk罚款";
             this.chk罚款.TabIndex = 55;
             this.chk罚款.Text = "罚款(元)";
@@ -760,7 +760,7 @@ namespace NewVI
             this.tbx罚款金额.BackColor = System.Drawing.SystemColors.Window;
             this.tbx罚款金额.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx罚款金额.MaxLength = 10;
-            this.tbx罚款金额.Location = new System.Drawing.Point(475, 394);
+            this.tbx罚款金额.Location = new System.Drawing.Point(475, 417);
             this.tbx罚款金额.Margin = new System.Windows.Forms.Padding(5);
             this.tbx罚款金额.Name = "tbx罚款金额";
             this.tbx罚款金额.Size = new System.Drawing.Size(190, 29);
@@ -771,7 +771,7 @@ namespace NewVI
             this.label23.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label23.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label23.Location = new System.Drawing.Point(664, 394);
+            this.label23.Location = new System.Drawing.Point(664, 417);
             this.label23.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(134, 29);
@@ -784,7 +784,7 @@ namespace NewVI
             this.tbx缴款期限.BackColor = System.Drawing.SystemColors.Window;
             this.tbx缴款期限.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx缴款期限.MaxLength = 10;
-            this.tbx缴款期限.Location = new System.Drawing.Point(797, 394);
+            this.tbx缴款期限.Location = new System.Drawing.Point(797, 417);
             this.tbx缴款期限.Margin = new System.Windows.Forms.Padding(5);
             this.tbx缴款期限.Name = "tbx缴款期限";
             this.tbx缴款期限.Size = new System.Drawing.Size(190, 29);
@@ -795,7 +795,7 @@ namespace NewVI
             this.label24.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label24.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label24.Location = new System.Drawing.Point(20, 422);
+            this.label24.Location = new System.Drawing.Point(20, 445);
             this.label24.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(134, 29);
@@ -806,7 +806,7 @@ namespace NewVI
             // chk当场缴纳
             // 
             this.chk当场缴纳.AutoSize = true;
-            this.chk当场缴纳.Location = new System.Drawing.Point(153, 422);
+            this.chk当场缴纳.Location = new System.Drawing.Point(153, 445);
             this.chk当场缴纳.Name = "chk当场缴纳";
             this.chk当场缴纳.TabIndex = 60;
             this.chk当场缴纳.Text = "当场缴纳";
@@ -815,7 +815,7 @@ namespace NewVI
             // chk银行缴纳
             // 
             this.chk银行缴纳.AutoSize = true;
-            this.chk银行缴纳.Location = new System.Drawing.Point(342, 422);
+            this.chk银行缴纳.Location = new System.Drawing.Point(342, 445);
             this.chk银行缴纳.Name = "chk银行缴纳";
             this.chk银行缴纳.TabIndex = 61;
             this.chk银行缴纳.Text = "银行缴纳";
@@ -826,7 +826,7 @@ namespace NewVI
             this.tbx缴款银行.BackColor = System.Drawing.SystemColors.Window;
             this.tbx缴款银行.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx缴款银行.MaxLength = 50;
-            this.tbx缴款银行.Location = new System.Drawing.Point(475, 422);
+            this.tbx缴款银行.Location = new System.Drawing.Point(475, 445);
             this.tbx缴款银行.Margin = new System.Windows.Forms.Padding(5);
             this.tbx缴款银行.Name = "tbx缴款银行";
             this.tbx缴款银行.Size = new System.Drawing.Size(190, 29);
@@ -837,7 +837,7 @@ namespace NewVI
             this.label25.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label25.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label25.Location = new System.Drawing.Point(664, 422);
+            this.label25.Location = new System.Drawing.Point(664, 445);
             this.label25.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(134, 29);
@@ -850,7 +850,7 @@ namespace NewVI
             this.tbx缴款银行地址.BackColor = System.Drawing.SystemColors.Window;
             this.tbx缴款银行地址.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx缴款银行地址.MaxLength = 100;
-            this.tbx缴款银行地址.Location = new System.Drawing.Point(797, 422);
+            this.tbx缴款银行地址.Location = new System.Drawing.Point(797, 445);
             this.tbx缴款银行地址.Margin = new System.Windows.Forms.Padding(5);
             this.tbx缴款银行地址.Name = "tbx缴款银行地址";
             this.tbx缴款银行地址.Size = new System.Drawing.Size(190, 29);
@@ -861,7 +861,7 @@ namespace NewVI
             this.label26.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label26.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label26.Location = new System.Drawing.Point(20, 450);
+            this.label26.Location = new System.Drawing.Point(20, 473);
             this.label26.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label26.Name = "label26";
             this.label26.Size = new System.Drawing.Size(134, 29);
@@ -874,7 +874,7 @@ namespace NewVI
             this.tbx其他处罚.BackColor = System.Drawing.SystemColors.Window;
             this.tbx其他处罚.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx其他处罚.MaxLength = 100;
-            this.tbx其他处罚.Location = new System.Drawing.Point(153, 450);
+            this.tbx其他处罚.Location = new System.Drawing.Point(153, 473);
             this.tbx其他处罚.Margin = new System.Windows.Forms.Padding(5);
             this.tbx其他处罚.Name = "tbx其他处罚";
             this.tbx其他处罚.Size = new System.Drawing.Size(834, 29);
@@ -885,7 +885,7 @@ namespace NewVI
             this.label27.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label27.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label27.Location = new System.Drawing.Point(20, 478);
+            this.label27.Location = new System.Drawing.Point(20, 501);
             this.label27.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(134, 29);
@@ -898,7 +898,7 @@ namespace NewVI
             this.tbx复议机关.BackColor = System.Drawing.SystemColors.Window;
             this.tbx复议机关.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx复议机关.MaxLength = 50;
-            this.tbx复议机关.Location = new System.Drawing.Point(153, 478);
+            this.tbx复议机关.Location = new System.Drawing.Point(153, 501);
             this.tbx复议机关.Margin = new System.Windows.Forms.Padding(5);
             this.tbx复议机关.Name = "tbx复议机关";
             this.tbx复议机关.Size = new System.Drawing.Size(512, 29);
@@ -909,7 +909,7 @@ namespace NewVI
             this.label28.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label28.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label28.Location = new System.Drawing.Point(664, 478);
+            this.label28.Location = new System.Drawing.Point(664, 501);
             this.label28.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(134, 29);
@@ -924,7 +924,7 @@ namespace NewVI
             0,
             0,
             0});
-            this.nud记分.Location = new System.Drawing.Point(797, 478);
+            this.nud记分.Location = new System.Drawing.Point(797, 501);
             this.nud记分.Name = "nud记分";
             this.nud记分.Size = new System.Drawing.Size(190, 29);
             this.nud记分.TabIndex = 70;
@@ -934,7 +934,7 @@ namespace NewVI
             this.label29.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label29.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label29.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label29.Location = new System.Drawing.Point(20, 506);
+            this.label29.Location = new System.Drawing.Point(20, 529);
             this.label29.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(134, 29);
@@ -947,7 +947,7 @@ namespace NewVI
             this.tbx诉讼法院.BackColor = System.Drawing.SystemColors.Window;
             this.tbx诉讼法院.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx诉讼法院.MaxLength = 50;
-            this.tbx诉讼法院.Location = new System.Drawing.Point(153, 506);
+            this.tbx诉讼法院.Location = new System.Drawing.Point(153, 529);
             this.tbx诉讼法院.Margin = new System.Windows.Forms.Padding(5);
             this.tbx诉讼法院.Name = "tbx诉讼法院";
             this.tbx诉讼法院.Size = new System.Drawing.Size(512, 29);
@@ -958,7 +958,7 @@ namespace NewVI
             this.label30.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label30.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label30.Location = new System.Drawing.Point(20, 534);
+            this.label30.Location = new System.Drawing.Point(20, 557);
             this.label30.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(134, 29);
@@ -971,7 +971,7 @@ namespace NewVI
             this.tbx处罚地点.BackColor = System.Drawing.SystemColors.Window;
             this.tbx处罚地点.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx处罚地点.MaxLength = 100;
-            this.tbx处罚地点.Location = new System.Drawing.Point(153, 534);
+            this.tbx处罚地点.Location = new System.Drawing.Point(153, 557);
             this.tbx处罚地点.Margin = new System.Windows.Forms.Padding(5);
             this.tbx处罚地点.Name = "tbx处罚地点";
             this.tbx处罚地点.Size = new System.Drawing.Size(512, 29);
@@ -982,7 +982,7 @@ namespace NewVI
             this.label31.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label31.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label31.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label31.Location = new System.Drawing.Point(20, 562);
+            this.label31.Location = new System.Drawing.Point(20, 585);
             this.label31.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(134, 29);
@@ -994,7 +994,7 @@ namespace NewVI
             // 
             this.cbb执法人员1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbb执法人员1.FormattingEnabled = true;
-            this.cbb执法人员1.Location = new System.Drawing.Point(153, 562);
+            this.cbb执法人员1.Location = new System.Drawing.Point(153, 585);
             this.cbb执法人员1.Name = "cbb执法人员1";
             this.cbb执法人员1.Size = new System.Drawing.Size(190, 29);
             this.cbb执法人员1.TabIndex = 76;
@@ -1004,7 +1004,7 @@ namespace NewVI
             this.label32.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label32.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label32.Location = new System.Drawing.Point(342, 562);
+            this.label32.Location = new System.Drawing.Point(342, 585);
             this.label32.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(134, 29);
@@ -1016,7 +1016,7 @@ namespace NewVI
             // 
             this.cbb执法人员2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbb执法人员2.FormattingEnabled = true;
-            this.cbb执法人员2.Location = new System.Drawing.Point(475, 562);
+            this.cbb执法人员2.Location = new System.Drawing.Point(475, 585);
             this.cbb执法人员2.Name = "cbb执法人员2";
             this.cbb执法人员2.Size = new System.Drawing.Size(190, 29);
             this.cbb执法人员2.TabIndex = 78;
