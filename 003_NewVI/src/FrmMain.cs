@@ -19,6 +19,9 @@ namespace NewVI
         private void FrmMain_Load(object sender, EventArgs e)
         {
             this.Text += " - " + CommonClass.CurrentOrgan.执法机构名称 + " " + CommonClass.CurrentLoginUser.姓名;
+            AddList("涉案资金", new ucFundOprList_v2());
+            AddMenu("资金登记", () => new FrmEditZiJinDengJi { iOprID = -1 }.ShowDialog(this));
+            AddMenu("资金领取", () => { int id = AskPropertyID("资金领取"); if (id > 0) new FrmEditZiJinLingQu { iOprID = -1, iPropertyID = id }.ShowDialog(this); });
         }
 
         private void AddList(string title, BaseUserControl list)

@@ -36,7 +36,6 @@ namespace NewVI
             dt.Columns.Add("涉案财物操作ID", typeof(int));
             dt.PrimaryKey = new DataColumn[] { dt.Columns[0] };
             dgvList.AutoGenerateColumns = false;
-            dgvList.DataSource = dt;
 
             // This sets the default upper amount limit. The control allows up to 10000000, so
             // amounts above 999999 are hidden until the user raises this bound. The lower bound
@@ -45,6 +44,9 @@ namespace NewVI
             // Loads the list as soon as the control is set up. The handler ignores its arguments,
             // so null is fine here.
             btnSearch_Click(null, null);
+            // Bound once the first search has merged the columns in: Mono's grid finds the
+            // DataPropertyName columns only when it is bound.
+            dgvList.DataSource = dt;
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
