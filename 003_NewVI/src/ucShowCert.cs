@@ -5,7 +5,7 @@ namespace NewVI
     /// <summary>
     /// 涉案证件信息（只读）
     /// </summary>
-    public partial class ucShowCert : ucShowProperty
+    public partial class ucShowCert : BaseUserControl
     {
         public ucShowCert()
         {
@@ -15,7 +15,7 @@ namespace NewVI
         //显示数据
         public void ShowData(VIData.涉案财物DataTable dt涉案财物, VIData.涉案证件DataTable dt涉案证件)
         {
-            ShowProperty(dt涉案财物);
+            ucShowProperty1.ShowData(dt涉案财物);
             if (dt涉案证件.Count == 0) return;
 
             lbl证件类别.Text = dt涉案证件[0].证件类别;

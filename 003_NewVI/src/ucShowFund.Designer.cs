@@ -2,26 +2,47 @@ namespace NewVI
 {
     partial class ucShowFund
     {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
-            this.label7 = new System.Windows.Forms.Label();
+            this.ucShowProperty1 = new NewVI.ucShowProperty();
+            this.label1 = new System.Windows.Forms.Label();
             this.lbl资金数额 = new System.Windows.Forms.Label();
-            this.label8 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
             this.lbl资金用途 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // label7
+            // ucShowProperty1
             // 
-            this.label7.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label7.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label7.Location = new System.Drawing.Point(20, 56);
-            this.label7.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(134, 29);
-            this.label7.TabIndex = 12;
-            this.label7.Text = "资金数额";
-            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.ucShowProperty1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.ucShowProperty1.Location = new System.Drawing.Point(0, 0);
+            this.ucShowProperty1.Margin = new System.Windows.Forms.Padding(0);
+            this.ucShowProperty1.Name = "ucShowProperty1";
+            this.ucShowProperty1.Size = new System.Drawing.Size(1006, 57);
+            this.ucShowProperty1.TabIndex = 0;
+            // 
+            // label1
+            // 
+            this.label1.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label1.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label1.Location = new System.Drawing.Point(20, 56);
+            this.label1.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(134, 29);
+            this.label1.TabIndex = 1;
+            this.label1.Text = "资金数额";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lbl资金数额
             // 
@@ -30,21 +51,21 @@ namespace NewVI
             this.lbl资金数额.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.lbl资金数额.Name = "lbl资金数额";
             this.lbl资金数额.Size = new System.Drawing.Size(190, 29);
-            this.lbl资金数额.TabIndex = 13;
+            this.lbl资金数额.TabIndex = 2;
             this.lbl资金数额.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // label8
+            // label2
             // 
-            this.label8.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label8.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label8.Location = new System.Drawing.Point(342, 56);
-            this.label8.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(134, 29);
-            this.label8.TabIndex = 14;
-            this.label8.Text = "资金用途";
-            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label2.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label2.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label2.Location = new System.Drawing.Point(342, 56);
+            this.label2.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(134, 29);
+            this.label2.TabIndex = 3;
+            this.label2.Text = "资金用途";
+            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lbl资金用途
             // 
@@ -53,25 +74,29 @@ namespace NewVI
             this.lbl资金用途.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.lbl资金用途.Name = "lbl资金用途";
             this.lbl资金用途.Size = new System.Drawing.Size(512, 29);
-            this.lbl资金用途.TabIndex = 15;
+            this.lbl资金用途.TabIndex = 4;
             this.lbl资金用途.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // ucShowFund
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 21F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.label7);
+            this.Controls.Add(this.label1);
             this.Controls.Add(this.lbl资金数额);
-            this.Controls.Add(this.label8);
+            this.Controls.Add(this.label2);
             this.Controls.Add(this.lbl资金用途);
+            this.Controls.Add(this.ucShowProperty1);
+            this.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.Margin = new System.Windows.Forms.Padding(5);
             this.Name = "ucShowFund";
             this.Size = new System.Drawing.Size(1006, 116);
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.Label label7;
+        private ucShowProperty ucShowProperty1;
+        private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lbl资金数额;
-        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lbl资金用途;
     }
 }

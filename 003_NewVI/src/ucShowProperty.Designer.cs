@@ -38,7 +38,7 @@ namespace NewVI
             this.label1.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(134, 29);
-            this.label1.TabIndex = 0;
+            this.label1.TabIndex = 1;
             this.label1.Text = "办案部门";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -49,7 +49,7 @@ namespace NewVI
             this.lbl办案部门.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.lbl办案部门.Name = "lbl办案部门";
             this.lbl办案部门.Size = new System.Drawing.Size(190, 29);
-            this.lbl办案部门.TabIndex = 1;
+            this.lbl办案部门.TabIndex = 2;
             this.lbl办案部门.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label2
@@ -61,7 +61,7 @@ namespace NewVI
             this.label2.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(134, 29);
-            this.label2.TabIndex = 2;
+            this.label2.TabIndex = 3;
             this.label2.Text = "涉案财物类别";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -72,7 +72,7 @@ namespace NewVI
             this.lbl涉案财物类别.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.lbl涉案财物类别.Name = "lbl涉案财物类别";
             this.lbl涉案财物类别.Size = new System.Drawing.Size(190, 29);
-            this.lbl涉案财物类别.TabIndex = 3;
+            this.lbl涉案财物类别.TabIndex = 4;
             this.lbl涉案财物类别.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label3
@@ -84,7 +84,7 @@ namespace NewVI
             this.label3.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(134, 29);
-            this.label3.TabIndex = 4;
+            this.label3.TabIndex = 5;
             this.label3.Text = "涉案财物编号";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -95,7 +95,7 @@ namespace NewVI
             this.lbl涉案财物编号.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.lbl涉案财物编号.Name = "lbl涉案财物编号";
             this.lbl涉案财物编号.Size = new System.Drawing.Size(190, 29);
-            this.lbl涉案财物编号.TabIndex = 5;
+            this.lbl涉案财物编号.TabIndex = 6;
             this.lbl涉案财物编号.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label4
@@ -107,7 +107,7 @@ namespace NewVI
             this.label4.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(134, 29);
-            this.label4.TabIndex = 6;
+            this.label4.TabIndex = 7;
             this.label4.Text = "涉案财物状态";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -118,7 +118,7 @@ namespace NewVI
             this.lbl状态.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.lbl状态.Name = "lbl状态";
             this.lbl状态.Size = new System.Drawing.Size(190, 29);
-            this.lbl状态.TabIndex = 7;
+            this.lbl状态.TabIndex = 8;
             this.lbl状态.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label5
@@ -130,7 +130,7 @@ namespace NewVI
             this.label5.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(134, 29);
-            this.label5.TabIndex = 8;
+            this.label5.TabIndex = 9;
             this.label5.Text = "保管场所";
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -141,7 +141,7 @@ namespace NewVI
             this.lbl保管场所.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.lbl保管场所.Name = "lbl保管场所";
             this.lbl保管场所.Size = new System.Drawing.Size(190, 29);
-            this.lbl保管场所.TabIndex = 9;
+            this.lbl保管场所.TabIndex = 10;
             this.lbl保管场所.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label6
@@ -153,7 +153,7 @@ namespace NewVI
             this.label6.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(134, 29);
-            this.label6.TabIndex = 10;
+            this.label6.TabIndex = 11;
             this.label6.Text = "保管人员";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -164,7 +164,7 @@ namespace NewVI
             this.lbl保管人员.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.lbl保管人员.Name = "lbl保管人员";
             this.lbl保管人员.Size = new System.Drawing.Size(190, 29);
-            this.lbl保管人员.TabIndex = 11;
+            this.lbl保管人员.TabIndex = 12;
             this.lbl保管人员.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // ucShowProperty
@@ -186,7 +186,7 @@ namespace NewVI
             this.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Margin = new System.Windows.Forms.Padding(5);
             this.Name = "ucShowProperty";
-            this.Size = new System.Drawing.Size(1006, 58);
+            this.Size = new System.Drawing.Size(1006, 57);
             this.ResumeLayout(false);
         }
 

@@ -3,7 +3,7 @@ using NewVI.ViService;
 namespace NewVI
 {
     /// <summary>
-    /// 涉案财物信息（只读）：ucShowVehicle、ucShowCert、ucShowFund 共用的表头
+    /// 涉案财物信息（只读）：ucShowVehicle、ucShowCert、ucShowFund 顶部共用的部分
     /// </summary>
     public partial class ucShowProperty : BaseUserControl
     {
@@ -13,7 +13,7 @@ namespace NewVI
         }
 
         //显示办案部门、类别、编号、状态及保管场所、保管人员
-        protected void ShowProperty(VIData.涉案财物DataTable dt涉案财物)
+        public void ShowData(VIData.涉案财物DataTable dt涉案财物)
         {
             if (dt涉案财物.Count == 0) return;
 

@@ -5,7 +5,7 @@ namespace NewVI
     /// <summary>
     /// 涉案车辆信息（只读）
     /// </summary>
-    public partial class ucShowVehicle : ucShowProperty
+    public partial class ucShowVehicle : BaseUserControl
     {
         public ucShowVehicle()
         {
@@ -15,7 +15,7 @@ namespace NewVI
         //显示数据
         public void ShowData(VIData.涉案财物DataTable dt涉案财物, VIData.涉案车辆DataTable dt涉案车辆)
         {
-            ShowProperty(dt涉案财物);
+            ucShowProperty1.ShowData(dt涉案财物);
             if (dt涉案车辆.Count == 0) return;
 
             lbl车辆类别.Text = dt涉案车辆[0].车辆类别;
