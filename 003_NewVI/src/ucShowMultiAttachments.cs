@@ -36,12 +36,19 @@ namespace NewVI
                 MessageBox.Show("请先选择要打开的附件！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            SysAdmin.附件Row row = (SysAdmin.附件Row)((DataRowView)lst附件.SelectedItem).Row;
-            string strPath = Path.Combine(Path.GetTempPath(), "NewVI", row.附件ID.ToString());
-            Directory.CreateDirectory(strPath);
-            strPath = Path.Combine(strPath, row.文件名);
-            File.WriteAllBytes(strPath, row.文件内容);
-            Process.Start(strPath);
+            try
+            {
+                SysAdmin.附件Row row = (SysAdmin.附件Row)((DataRowView)lst附件.SelectedItem).Row;
+                string strPath = Path.Combine(Path.GetTempPath(), "NewVI", row.附件ID.ToString());
+                Directory.CreateDirectory(strPath);
+                strPath = Path.Combine(strPath, row.文件名);
+                File.WriteAllBytes(strPath, row.文件内容);
+                Process.Start(strPath);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }
