@@ -12,12 +12,6 @@ namespace NewVI.Tests
     {
         static ViService.ViService Vi => CommonClass._BnsVIData;
 
-        /// <summary>
-        /// Ui.When, with the act posted to the dialog's own loop: the timer that calls a handler
-        /// answers no message box until the handler returns.
-        /// </summary>
-        static void When<T>(Action<T> act) where T : Form => Ui.When<T>(f => f.BeginInvoke(act, f));
-
         static string NewPurpose() => "测试资金" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         static string[] LastTwo() => Ui.Messages.Skip(Ui.Messages.Count - 2).ToArray();
@@ -102,7 +96,7 @@ namespace NewVI.Tests
 
         static void Approve(ucFundOprList_v2 list, bool pass, string remark)
         {
-            When<FrmEditZiJinDengJiShenPi>(f =>
+            Ui.When<FrmEditZiJinDengJiShenPi>(f =>
             {
                 Ui.Get<RadioButton>(f, pass ? "radioButton1" : "radioButton2").Checked = true;
                 Ui.Click(f, "btnOK");
@@ -120,7 +114,7 @@ namespace NewVI.Tests
             string purpose = NewPurpose();
             int oprID = 0;
             FrmMain main = Ui.Show(new FrmMain());
-            When<FrmEditZiJinDengJi>(f =>
+            Ui.When<FrmEditZiJinDengJi>(f =>
             {
                 FillDengJi(f, 1234.5M, purpose, "");
                 FillDengJi(f, 1234.5M, purpose);
@@ -134,7 +128,7 @@ namespace NewVI.Tests
 
             ucFundOprList_v2 list = List();
             Assert.Equal(1234.5M, (decimal)Select(list, purpose, oprID)["资金数额"]);
-            When<FrmEditZiJinDengJi>(f => { FillDengJi(f, 0, purpose); FillDengJi(f, 2000, purpose); f.Close(); });
+            Ui.When<FrmEditZiJinDengJi>(f => { FillDengJi(f, 0, purpose); FillDengJi(f, 2000, purpose); f.Close(); });
             Press(list, "btn修改资金登记");
             Assert.Equal(new[] { "请填写资金数额！", "登记成功！" }, LastTwo());
             Assert.Equal(2000M, Vi.GetFundByID(Opr(oprID).涉案财物ID)[0].资金数额);
@@ -177,7 +171,7 @@ namespace NewVI.Tests
             Assert.Equal(new[] { "金额有误", "" }, opinions.Select(s => s.备注));
 
             Select(list, purpose, oprID);
-            When<FrmEditZiJinDengJiRuGui>(f =>
+            Ui.When<FrmEditZiJinDengJiRuGui>(f =>
             {
                 Ui.Click(f, "btnOK");
                 Ui.Get<TextBox>(Ui.Get(f, "ucEditZiJinJinChuGui1"), "tbx柜内编号").Text = "B-07";
@@ -202,8 +196,8 @@ namespace NewVI.Tests
             int propertyID = Opr(InCabinet(300, purpose)).涉案财物ID;
             string no = Vi.GetPropertyByID(propertyID)[0].涉案财物编号;
             FrmMain main = Ui.Show(new FrmMain());
-            When<Form>(f => { f.Controls["tbx涉案财物编号"].Text = no; ((Button)f.Controls["btnOK"]).PerformClick(); });
-            When<FrmEditZiJinLingQu>(f => { FillLingQu(f, ""); FillLingQu(f, "李四"); });
+            Ui.When<Form>(f => { f.Controls["tbx涉案财物编号"].Text = no; ((Button)f.Controls["btnOK"]).PerformClick(); });
+            Ui.When<FrmEditZiJinLingQu>(f => { FillLingQu(f, ""); FillLingQu(f, "李四"); });
             Ui.Get<ToolStripMenuItem>(main, "mnu业务登记").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "资金领取").PerformClick();
             main.Close();
             Assert.Equal(new[] { "请填写领取人姓名！", "登记成功！" }, LastTwo());
@@ -212,7 +206,7 @@ namespace NewVI.Tests
 
             ucFundOprList_v2 list = List();
             Select(list, purpose, oprID);
-            When<FrmEditZiJinLingQu>(f => FillLingQu(f, "李四光"));
+            Ui.When<FrmEditZiJinLingQu>(f => FillLingQu(f, "李四光"));
             Press(list, "btn修改资金领取");
             Assert.Equal("李四光", Vi.GetZiJinLingQuByID(Vi.GetOprStepsByOprIDAndStepType(oprID, 涉案财物操作步骤.资金领取登记)[0].涉案财物操作步骤ID)[0].领取人姓名);
             Select(list, purpose, oprID);
@@ -226,14 +220,14 @@ namespace NewVI.Tests
             edit.Close();
 
             Select(list, purpose, oprID);
-            When<FrmEditZiJinLingQuShenPi>(f => { Ui.Get<RadioButton>(f, "radioButton1").Checked = true; Ui.Click(f, "btnOK"); });
+            Ui.When<FrmEditZiJinLingQuShenPi>(f => { Ui.Get<RadioButton>(f, "radioButton1").Checked = true; Ui.Click(f, "btnOK"); });
             Press(list, "btn资金领取审批");
             Assert.Equal("保存成功！", Ui.LastMessage);
             Assert.Equal(0, Ui.Get<DataGridView>(list, "dgvList").Rows.Count);
             Assert.Equal(涉案财物操作状态.资金领取审批通过.ToString(), Opr(oprID).操作状态);
 
             Select(list, purpose, oprID);
-            When<FrmEditZiJinLingQuChuGui>(f =>
+            Ui.When<FrmEditZiJinLingQuChuGui>(f =>
             {
                 Ui.Get<TextBox>(Ui.Get(f, "ucEditZiJinJinChuGui1"), "tbx柜内编号").Text = "A-01";
                 Ui.Click(f, "btnOK");

@@ -66,7 +66,9 @@ namespace NewVI.Tests
                 seen.Add(form);
                 Action<Form> act = handlers[i].Value;
                 handlers.RemoveAt(i);
-                act(form);
+                // Run by the dialog's own loop, after this tick: Mono does not tick again while a
+                // tick runs, so a message box the handler raises is answered only that way.
+                form.BeginInvoke(act, form);
             }
         }
 
