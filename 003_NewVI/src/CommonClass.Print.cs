@@ -165,8 +165,8 @@ namespace NewVI
         /// </summary>
         static string CopyTemplate(string strTemplateFile)
         {
-            // NewVI.exe所在目录（由别的程序加载时Application.StartupPath是那个程序的目录）
-            string strProgramFolder = Path.GetDirectoryName(typeof(CommonClass).Assembly.Location);
+            // 程序目录（由别的程序加载时Application.StartupPath是那个程序的目录）
+            string strProgramFolder = AppDomain.CurrentDomain.BaseDirectory;
             string strFolder = Path.Combine(strProgramFolder, Properties.Settings.Default.PrintFolder);
             Directory.CreateDirectory(strFolder);
             string strFile = Path.Combine(strFolder, Path.GetFileNameWithoutExtension(strTemplateFile) + DateTime.Now.ToString("_yyyyMMddHHmmssfff") + Path.GetExtension(strTemplateFile));
