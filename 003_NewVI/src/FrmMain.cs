@@ -20,7 +20,14 @@ namespace NewVI
         private void FrmMain_Load(object sender, EventArgs e)
         {
             this.Text += " - " + CommonClass.CurrentOrgan.执法机构名称 + " " + CommonClass.CurrentLoginUser.姓名;
+            AddList("涉案证件", new ucCertOprList_v2());
             AddList("违法行为处理通知书", new ucEnforce003List());
+            AddMenu("扣证登记", () => new FrmEditKouZhengDengJi { iOprID = -1 }.ShowDialog(this));
+            AddMenu("返还证件", () =>
+            {
+                int iPropertyID = AskPropertyID("返还证件");
+                if (iPropertyID > 0) new FrmEditFanHuanZhengJian { iOprID = -1, iPropertyID = iPropertyID }.ShowDialog(this);
+            });
             AddMenu("违法停车告知单", () =>
             {
                 var dr = NewDocument(new Enforcement.违法停车告知单DataTable());
