@@ -19,6 +19,10 @@ namespace NewVI
         private void FrmMain_Load(object sender, EventArgs e)
         {
             this.Text += " - " + CommonClass.CurrentOrgan.执法机构名称 + " " + CommonClass.CurrentLoginUser.姓名;
+            AddList("涉案车辆", new ucVehicleOprList_v2());
+            AddMenu("扣车登记", () => new FrmEditKouCheDengJi().ShowDialog(this));
+            AddMenu("调取车辆", () => { int id = AskPropertyID("调取车辆"); if (id > 0) new FrmEditDiaoQuCheLiang { iPropertyID = id }.ShowDialog(this); });
+            AddMenu("返还车辆", () => { int id = AskPropertyID("返还车辆"); if (id > 0) new FrmEditFanHuanCheLiang { iPropertyID = id }.ShowDialog(this); });
         }
 
         private void AddList(string title, BaseUserControl list)

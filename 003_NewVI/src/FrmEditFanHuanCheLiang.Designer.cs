@@ -1,0 +1,135 @@
+namespace NewVI
+{
+    partial class FrmEditFanHuanCheLiang
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.btnOK = new System.Windows.Forms.ToolStripButton();
+            this.btnClose = new System.Windows.Forms.ToolStripButton();
+            this.ucShowVehicle1 = new NewVI.ucShowVehicle();
+            this.ucEditFanHuanCheLiang1 = new NewVI.ucEditFanHuanCheLiang();
+            this.ucMultiAttachments1 = new NewVI.ucMultiAttachments();
+            this.toolStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Right;
+            this.toolStrip1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.toolStrip1.ImageScalingSize = new System.Drawing.Size(32, 32);
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.btnOK,
+            this.btnClose});
+            this.toolStrip1.Location = new System.Drawing.Point(1022, 0);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Padding = new System.Windows.Forms.Padding(0, 0, 2, 0);
+            this.toolStrip1.Size = new System.Drawing.Size(101, 437);
+            this.toolStrip1.TabIndex = 1;
+            this.toolStrip1.Text = "toolStrip1";
+            // 
+            // btnOK
+            // 
+            this.btnOK.Image = global::NewVI.Properties.Resources.Save;
+            this.btnOK.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(96, 36);
+            this.btnOK.Text = "确认(&S)";
+            this.btnOK.Click += new System.EventHandler(this.btnOk_Click);
+            // 
+            // btnClose
+            // 
+            this.btnClose.Image = global::NewVI.Properties.Resources.delete;
+            this.btnClose.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(96, 36);
+            this.btnClose.Text = "取消(&C)";
+            this.btnClose.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // ucShowVehicle1
+            // 
+            this.ucShowVehicle1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.ucShowVehicle1.Location = new System.Drawing.Point(14, 14);
+            this.ucShowVehicle1.Margin = new System.Windows.Forms.Padding(5);
+            this.ucShowVehicle1.Name = "ucShowVehicle1";
+            this.ucShowVehicle1.Size = new System.Drawing.Size(1006, 172);
+            this.ucShowVehicle1.TabIndex = 6;
+            // 
+            // ucEditFanHuanCheLiang1
+            // 
+            this.ucEditFanHuanCheLiang1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.ucEditFanHuanCheLiang1.Location = new System.Drawing.Point(14, 196);
+            this.ucEditFanHuanCheLiang1.Margin = new System.Windows.Forms.Padding(5);
+            this.ucEditFanHuanCheLiang1.Name = "ucEditFanHuanCheLiang1";
+            this.ucEditFanHuanCheLiang1.Size = new System.Drawing.Size(1006, 88);
+            this.ucEditFanHuanCheLiang1.TabIndex = 0;
+            // 
+            // ucMultiAttachments1
+            // 
+            this.ucMultiAttachments1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.ucMultiAttachments1.Location = new System.Drawing.Point(14, 294);
+            this.ucMultiAttachments1.Margin = new System.Windows.Forms.Padding(5);
+            this.ucMultiAttachments1.Name = "ucMultiAttachments1";
+            this.ucMultiAttachments1.Size = new System.Drawing.Size(1006, 129);
+            this.ucMultiAttachments1.TabIndex = 3;
+            // 
+            // FrmEditFanHuanCheLiang
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 21F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1123, 437);
+            this.Controls.Add(this.ucMultiAttachments1);
+            this.Controls.Add(this.ucEditFanHuanCheLiang1);
+            this.Controls.Add(this.ucShowVehicle1);
+            this.Controls.Add(this.toolStrip1);
+            this.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Margin = new System.Windows.Forms.Padding(5);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FrmEditFanHuanCheLiang";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "涉案车辆返还登记";
+            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton btnClose;
+        private System.Windows.Forms.ToolStripButton btnOK;
+        private ucShowVehicle ucShowVehicle1;
+        private ucMultiAttachments ucMultiAttachments1;
+        private ucEditFanHuanCheLiang ucEditFanHuanCheLiang1;
+
+    }
+}
