@@ -46,11 +46,12 @@ namespace NewVI
             // Without this, the D.* columns would all appear in the grid. Only the designer
             // columns are shown.
             dgvList.AutoGenerateColumns = false;
-            dgvList.DataSource = dt;
 
             // A search runs once as soon as the control is set up, so the list opens already
             // filled.
             btnSearch_Click(null, null);
+            // Bound after the first search: under Mono the grid binds only the columns dt has by then.
+            dgvList.DataSource = dt;
         }
 
         private void btnSearch_Click(object sender, EventArgs e)

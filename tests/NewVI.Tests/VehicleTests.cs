@@ -326,13 +326,15 @@ namespace NewVI.Tests
             Ui.Get<ToolStripMenuItem>(main, "mnu业务登记").DropDownItems.Cast<ToolStripItem>().First(m => m.Text == item).PerformClick();
         }
 
-        /// <summary>Searches the list, selects the operation's row and clicks a button.</summary>
+        /// <summary>Searches the list, selects the operation's row (which shows its number) and
+        /// clicks a button.</summary>
         void Do(int op, string button)
         {
             Ui.Click(list, "btnSearch");
             DataGridView dgv = Ui.Get<DataGridView>(list, "dgvList");
             dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>()
                 .First(r => Convert.ToInt32(((DataRowView)r.DataBoundItem)["涉案财物操作ID"]) == op).Cells["涉案财物编号"];
+            Assert.Equal(Property(op).涉案财物编号, dgv.CurrentCell.FormattedValue);
             Ui.Click(list, button);
         }
 
