@@ -23,6 +23,9 @@ namespace NewVI
             AddMenu("扣车登记", () => new FrmEditKouCheDengJi().ShowDialog(this));
             AddMenu("调取车辆", () => { int id = AskPropertyID("调取车辆"); if (id > 0) new FrmEditDiaoQuCheLiang { iPropertyID = id }.ShowDialog(this); });
             AddMenu("返还车辆", () => { int id = AskPropertyID("返还车辆"); if (id > 0) new FrmEditFanHuanCheLiang { iPropertyID = id }.ShowDialog(this); });
+            AddList("涉案资金", new ucFundOprList_v2());
+            AddMenu("资金登记", () => new FrmEditZiJinDengJi { iOprID = -1 }.ShowDialog(this));
+            AddMenu("资金领取", () => { int id = AskPropertyID("资金领取"); if (id > 0) new FrmEditZiJinLingQu { iOprID = -1, iPropertyID = id }.ShowDialog(this); });
         }
 
         private void AddList(string title, BaseUserControl list)

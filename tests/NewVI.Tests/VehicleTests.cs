@@ -45,7 +45,7 @@ namespace NewVI.Tests
                 Assert.Equal("扣车登记", State(op));
                 Assert.Equal("待进场", Property(op).状态);
 
-                When<FrmEditKouCheDengJi>(f => { Set(f, "ucEditKouCheDengJi1", "tbx扣留原因", "拖移"); Finish(f); });
+                Ui.When<FrmEditKouCheDengJi>(f => { Set(f, "ucEditKouCheDengJi1", "tbx扣留原因", "拖移"); Finish(f); });
                 Do(op, "btn修改扣车登记");
                 Assert.Equal("拖移", V.GetKouCheDengJiByID(StepID(op, 涉案财物操作步骤.扣车登记))[0].扣留原因);
 
@@ -89,7 +89,7 @@ namespace NewVI.Tests
                 Assert.Equal("返还车辆登记", State(op));
                 Assert.Equal("待返还", Property(op).状态);
 
-                When<FrmEditFanHuanCheLiang>(f => { Set(f, "ucEditFanHuanCheLiang1", "tbx领车人姓名", "张三丰"); Finish(f); });
+                Ui.When<FrmEditFanHuanCheLiang>(f => { Set(f, "ucEditFanHuanCheLiang1", "tbx领车人姓名", "张三丰"); Finish(f); });
                 Do(op, "btn修改返还车辆");
                 Assert.Equal("张三丰", V.GetFanHuanCheLiangByID(StepID(op, 涉案财物操作步骤.返还车辆登记))[0].领车人姓名);
 
@@ -122,7 +122,7 @@ namespace NewVI.Tests
                 Assert.Equal("调取车辆登记", State(op));
                 Assert.Equal("待归还", Property(op).状态);
 
-                When<FrmEditDiaoQuCheLiang>(f => { Set(f, "ucEditDiaoQuCheLiang1", "tbx调取事由", "复查"); Finish(f); });
+                Ui.When<FrmEditDiaoQuCheLiang>(f => { Set(f, "ucEditDiaoQuCheLiang1", "tbx调取事由", "复查"); Finish(f); });
                 Do(op, "btn修改调取车辆");
                 Assert.Equal("复查", V.GetDiaoQuCheLiangByID(StepID(op, 涉案财物操作步骤.调取车辆登记))[0].调取事由);
 
@@ -136,7 +136,7 @@ namespace NewVI.Tests
                 Assert.Equal("已调取", State(op));
                 Assert.Equal("待归还", Property(op).状态);
 
-                When<FrmEditGuiHuanCheLiang>(f =>
+                Ui.When<FrmEditGuiHuanCheLiang>(f =>
                 {
                     var cbb = Ui.Get<ComboBox>(Ui.Get(f, "ucEditGuiHuanCheLiang1"), "cbb执法人员1");
                     if (i == 0) { cbb.SelectedIndex = 0; Ui.Click(f, "btnOK"); }
@@ -167,7 +167,7 @@ namespace NewVI.Tests
                 JinChuChang<FrmEditChuLiCheLiangChuChang>(op, "btn车辆出场", false);
                 Assert.Equal("处理中", State(op));
 
-                When<FrmEditChuLiJieGuo>(f =>
+                Ui.When<FrmEditChuLiJieGuo>(f =>
                 {
                     if (i == 0) Ui.Click(f, "btnOK");
                     Set(f, "ucEditChuLiJieGuo1", "tbx处理结果", "依法拍卖");
@@ -204,7 +204,7 @@ namespace NewVI.Tests
         int NewKouChe(bool mistake)
         {
             int pid = 0;
-            When<FrmEditKouCheDengJi>(f =>
+            Ui.When<FrmEditKouCheDengJi>(f =>
             {
                 object veh = Ui.Get(f, "ucEditVehicle1");
                 Ui.Get<ComboBox>(veh, "cbb保管场所").SelectedIndex = 0;
@@ -228,7 +228,7 @@ namespace NewVI.Tests
         /// without a reason).</summary>
         void Approve(int op, bool pass)
         {
-            When<FrmEditKouCheShenPi_v2>(f =>
+            Ui.When<FrmEditKouCheShenPi_v2>(f =>
             {
                 Ui.Click(f, "btnOK");
                 Ui.Get<RadioButton>(f, pass ? "radioButton1" : "radioButton2").Checked = true;
@@ -240,7 +240,7 @@ namespace NewVI.Tests
 
         void FanHuan(string no, bool mistake)
         {
-            When<FrmEditFanHuanCheLiang>(f =>
+            Ui.When<FrmEditFanHuanCheLiang>(f =>
             {
                 if (mistake) Ui.Click(f, "btnOK");
                 Set(f, "ucEditFanHuanCheLiang1", "tbx领车人姓名", "张三");
@@ -251,7 +251,7 @@ namespace NewVI.Tests
 
         void DiaoQu(string no, bool mistake)
         {
-            When<FrmEditDiaoQuCheLiang>(f =>
+            Ui.When<FrmEditDiaoQuCheLiang>(f =>
             {
                 if (mistake) Ui.Click(f, "btnOK");
                 Set(f, "ucEditDiaoQuCheLiang1", "tbx调取事由", "案件审查");
@@ -263,7 +263,7 @@ namespace NewVI.Tests
         /// <summary>车辆出场/进场 from the list: the mileage (wrong first when mistake) and the space.</summary>
         void JinChuChang<TForm>(int op, string button, bool mistake) where TForm : Form
         {
-            When<TForm>(f =>
+            Ui.When<TForm>(f =>
             {
                 Set(f, "ucEditCheLiangJinChuChang1", "tbx停车位编号", "B-02");
                 if (mistake) { Set(f, "ucEditCheLiangJinChuChang1", "tbx里程表读数", "12千"); Ui.Click(f, "btnOK"); }
@@ -318,7 +318,7 @@ namespace NewVI.Tests
         /// <summary>An item of the 业务登记 menu; no names the property the item asks for.</summary>
         void Menu(string item, string no)
         {
-            if (no != null) When<Form>(f =>
+            if (no != null) Ui.When<Form>(f =>
             {
                 f.Controls["tbx涉案财物编号"].Text = no;
                 ((Button)f.Controls["btnOK"]).PerformClick();
@@ -336,15 +336,6 @@ namespace NewVI.Tests
                 .First(r => Convert.ToInt32(((DataRowView)r.DataBoundItem)["涉案财物操作ID"]) == op).Cells["涉案财物编号"];
             Assert.Equal(Property(op).涉案财物编号, dgv.CurrentCell.FormattedValue);
             Ui.Click(list, button);
-        }
-
-        /// <summary>
-        /// Ui.When, but acting once the timer's tick is over: Mono's timer does not tick again
-        /// inside its own handler, so a message box the action raises would wait for ever.
-        /// </summary>
-        static void When<TForm>(Action<TForm> act) where TForm : Form
-        {
-            Ui.When<TForm>(f => f.BeginInvoke(new Action(() => act(f))));
         }
 
         /// <summary>确认, and 取消 where the form stays open (refused, or a form that stays).</summary>
