@@ -20,7 +20,17 @@ namespace NewVI
         private void FrmMain_Load(object sender, EventArgs e)
         {
             this.Text += " - " + CommonClass.CurrentOrgan.执法机构名称 + " " + CommonClass.CurrentLoginUser.姓名;
+            AddList("涉案车辆", new ucVehicleOprList_v2());
+            AddList("涉案证件", new ucCertOprList_v2());
+            AddList("涉案资金", new ucFundOprList_v2());
             AddList("违法行为处理通知书", new ucEnforce003List());
+            AddMenu("扣车登记", () => new FrmEditKouCheDengJi().ShowDialog(this));
+            AddMenu("调取车辆", () => { int id = AskPropertyID("调取车辆"); if (id > 0) new FrmEditDiaoQuCheLiang { iPropertyID = id }.ShowDialog(this); });
+            AddMenu("返还车辆", () => { int id = AskPropertyID("返还车辆"); if (id > 0) new FrmEditFanHuanCheLiang { iPropertyID = id }.ShowDialog(this); });
+            AddMenu("扣证登记", () => new FrmEditKouZhengDengJi { iOprID = -1 }.ShowDialog(this));
+            AddMenu("返还证件", () => { int id = AskPropertyID("返还证件"); if (id > 0) new FrmEditFanHuanZhengJian { iOprID = -1, iPropertyID = id }.ShowDialog(this); });
+            AddMenu("资金登记", () => new FrmEditZiJinDengJi { iOprID = -1 }.ShowDialog(this));
+            AddMenu("资金领取", () => { int id = AskPropertyID("资金领取"); if (id > 0) new FrmEditZiJinLingQu { iOprID = -1, iPropertyID = id }.ShowDialog(this); });
             AddMenu("违法停车告知单", () =>
             {
                 var dr = NewDocument(new Enforcement.违法停车告知单DataTable());
