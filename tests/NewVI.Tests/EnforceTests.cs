@@ -33,7 +33,7 @@ namespace NewVI.Tests
 
             // a cancelled add leaves no row behind
             int count = Search(list, "", tag, "").Count;
-            When<FrmEditEnforce003>(f => Ui.Click(f, "btnClose"));
+            Ui.When<FrmEditEnforce003>(f => Ui.Click(f, "btnClose"));
             Ui.Click(list, "btnAdd");
             Assert.Equal(count, Table(list).Count);
 
@@ -56,7 +56,7 @@ namespace NewVI.Tests
                 SelectRow(list, 0);
                 var said = Said(() =>
                 {
-                    When<FrmEditEnforce003>(f =>
+                    Ui.When<FrmEditEnforce003>(f =>
                     {
                         SetText(f, "tbx违法地点", "");
                         Ui.Click(f, "btnOK");
@@ -70,7 +70,7 @@ namespace NewVI.Tests
                 Assert.Equal("南大街" + tag, Notices(plate).Single().违法地点);
 
                 bool enabled = true, canSave = true;
-                When<FrmEditEnforce003>(f =>
+                Ui.When<FrmEditEnforce003>(f =>
                 {
                     enabled = Uc(f).Enabled;
                     canSave = Ui.Get<ToolStripButton>(f, "btnOK").Visible;
@@ -124,7 +124,7 @@ namespace NewVI.Tests
                 Enforcement.违法停车告知单Row dr = null;
                 var said = Said(() =>
                 {
-                    When<FrmEditEnforce001>(f =>
+                    Ui.When<FrmEditEnforce001>(f =>
                     {
                         Control uc = Ui.Get<Control>(f, "ucEditEnforce0011");
                         Ui.Get<TextBox>(uc, "tbx车辆牌号").Text = plate;
@@ -164,7 +164,7 @@ namespace NewVI.Tests
                 Enforcement.公安交通管理简易程序处罚决定书Row dr = null;
                 var said = Said(() =>
                 {
-                    When<FrmEditEnforce002>(f =>
+                    Ui.When<FrmEditEnforce002>(f =>
                     {
                         Control uc = Ui.Get<Control>(f, "ucEditEnforce0021");
                         foreach (var kv in new Dictionary<string, string> { { "tbx被处罚人", "周" + tag }, { "tbx车辆牌号", plate },
@@ -196,15 +196,6 @@ namespace NewVI.Tests
             main.Close();
         }
 
-        /// <summary>
-        /// Ui.When, with the act run from the dialog's message loop rather than inside the timer's
-        /// tick, so that the timer still answers the message boxes the act raises.
-        /// </summary>
-        static void When<T>(Action<T> act) where T : Form
-        {
-            Ui.When<T>(f => f.BeginInvoke(act, f));
-        }
-
         static ucEnforce003List OpenList(string user = "admin", string password = "admin123")
         {
             Ui.Start(user, password);
@@ -230,7 +221,7 @@ namespace NewVI.Tests
         /// </summary>
         static void AddNotice(ucEnforce003List list, string party, string plate, string place)
         {
-            When<FrmEditEnforce003>(f =>
+            Ui.When<FrmEditEnforce003>(f =>
             {
                 SetText(f, "tbx车辆牌号", plate);
                 SetText(f, "tbx违法地点", place);
