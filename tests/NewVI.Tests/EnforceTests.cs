@@ -17,7 +17,7 @@ namespace NewVI.Tests
     public class EnforceTests
     {
         // this run's documents: plates, places and parties carry it
-        readonly string tag = (DateTime.Now.Ticks / 10000 % 100000).ToString("00000");
+        readonly string tag = (DateTime.Now.Ticks / 10000 % 100000000).ToString("D8");
 
         [Fact]
         public void 处理通知书AddAndSearch()
