@@ -272,7 +272,7 @@ namespace NewVI
             this.label11.Location = new System.Drawing.Point(20, 114);
             this.label11.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(134, 29);
+            this.label11.Size = new System.Drawing.Size(134, 57);
             this.label11.TabIndex = 19;
             this.label11.Text = "准驾车型";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -282,6 +282,7 @@ namespace NewVI
             this.clb准驾车型.FormattingEnabled = true;
             this.clb准驾车型.CheckOnClick = true;
             this.clb准驾车型.ColumnWidth = 52;
+            this.clb准驾车型.IntegralHeight = false;
             this.clb准驾车型.MultiColumn = true;
             this.clb准驾车型.Items.AddRange(new object[] {
             "A1",
@@ -302,7 +303,7 @@ namespace NewVI
             "P"});
             this.clb准驾车型.Location = new System.Drawing.Point(153, 114);
             this.clb准驾车型.Name = "clb准驾车型";
-            this.clb准驾车型.Size = new System.Drawing.Size(834, 29);
+            this.clb准驾车型.Size = new System.Drawing.Size(834, 57);
             this.clb准驾车型.TabIndex = 20;
             // 
             // label12
@@ -310,7 +311,7 @@ namespace NewVI
             this.label12.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label12.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label12.Location = new System.Drawing.Point(20, 142);
+            this.label12.Location = new System.Drawing.Point(20, 170);
             this.label12.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(134, 29);
@@ -322,7 +323,7 @@ namespace NewVI
             // 
             this.tbx发证机关省.BackColor = System.Drawing.SystemColors.Window;
             this.tbx发证机关省.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx发证机关省.Location = new System.Drawing.Point(153, 142);
+            this.tbx发证机关省.Location = new System.Drawing.Point(153, 170);
             this.tbx发证机关省.Margin = new System.Windows.Forms.Padding(5);
             this.tbx发证机关省.MaxLength = 20;
             this.tbx发证机关省.Name = "tbx发证机关省";
@@ -334,7 +335,7 @@ namespace NewVI
             this.label13.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label13.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label13.Location = new System.Drawing.Point(342, 142);
+            this.label13.Location = new System.Drawing.Point(342, 170);
             this.label13.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(134, 29);
@@ -346,7 +347,7 @@ namespace NewVI
             // 
             this.tbx发证机关市.BackColor = System.Drawing.SystemColors.Window;
             this.tbx发证机关市.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx发证机关市.Location = new System.Drawing.Point(475, 142);
+            this.tbx发证机关市.Location = new System.Drawing.Point(475, 170);
             this.tbx发证机关市.Margin = new System.Windows.Forms.Padding(5);
             this.tbx发证机关市.MaxLength = 20;
             this.tbx发证机关市.Name = "tbx发证机关市";

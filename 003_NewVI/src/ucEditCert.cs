@@ -6,8 +6,8 @@ namespace NewVI
 {
     /// <summary>
     /// 编辑涉案证件: the property header with its 保管场所/保管人员 (as ucEditVehicle), then the
-    /// licence. 准驾车型 is kept as the ticked classes joined by '$'; 发证机关 as "$省$省$市$市"
-    /// (e.g. "$陕西$省$西安$市"): the print code takes parts [1] and [3], and the parts joined read
+    /// licence. 准驾车型 is kept as the ticked classes joined by '$'; 发证机关 as e.g.
+    /// "$陕西$省$西安$市": the print code takes parts [1] and [3], and the parts joined read
     /// "陕西省西安市".
     /// </summary>
     public partial class ucEditCert : BaseUserControl

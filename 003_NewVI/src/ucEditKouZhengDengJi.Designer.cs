@@ -19,37 +19,37 @@ namespace NewVI
             this.label2 = new System.Windows.Forms.Label();
             this.lbl行政强制措施文号 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.tbx行政强制措施凭证号 = new Common.baseTextBox();
-            this.label4 = new System.Windows.Forms.Label();
             this.dtp扣留时间 = new System.Windows.Forms.DateTimePicker();
-            this.label5 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
             this.cbb执法人员1 = new Common.baseComboBox();
-            this.label6 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
             this.cbb执法人员2 = new Common.baseComboBox();
-            this.label7 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
             this.dtp违法时间 = new System.Windows.Forms.DateTimePicker();
-            this.label8 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
             this.tbx驾驶人姓名 = new Common.baseTextBox();
-            this.label9 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
             this.tbx驾驶人联系方式 = new Common.baseTextBox();
-            this.label10 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
             this.tbx驾驶人职业 = new Common.baseTextBox();
-            this.label11 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
             this.tbx驾驶人政治面貌 = new Common.baseTextBox();
-            this.label12 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
             this.cbb车辆类别 = new NewVI.SelfDefinedOptions();
-            this.label13 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
             this.tbx车牌号码 = new Common.baseTextBox();
-            this.label14 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
             this.tbx驾驶人住址 = new Common.baseTextBox();
-            this.label15 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
             this.tbx扣留原因 = new Common.baseTextBox();
-            this.label16 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
             this.tbx违法行为名称 = new Common.baseTextBox();
-            this.label17 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
             this.tbx违法行为代码 = new Common.baseTextBox();
-            this.label18 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
             this.tbx违法地点 = new Common.baseTextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.tbx行政强制措施凭证号 = new Common.baseTextBox();
             this.label19 = new System.Windows.Forms.Label();
             this.chk依据1 = new System.Windows.Forms.CheckBox();
             this.tbx依据1条 = new Common.baseTextBox();
@@ -114,7 +114,7 @@ namespace NewVI
             this.lbl行政强制措施文号.Location = new System.Drawing.Point(153, 30);
             this.lbl行政强制措施文号.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.lbl行政强制措施文号.Name = "lbl行政强制措施文号";
-            this.lbl行政强制措施文号.Size = new System.Drawing.Size(190, 29);
+            this.lbl行政强制措施文号.Size = new System.Drawing.Size(512, 29);
             this.lbl行政强制措施文号.TabIndex = 2;
             this.lbl行政强制措施文号.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -123,37 +123,13 @@ namespace NewVI
             this.label3.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
             this.label3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.label3.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label3.Location = new System.Drawing.Point(342, 30);
+            this.label3.Location = new System.Drawing.Point(664, 30);
             this.label3.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(134, 29);
             this.label3.TabIndex = 3;
-            this.label3.Text = "强制措施凭证号";
+            this.label3.Text = "扣留时间";
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // tbx行政强制措施凭证号
-            // 
-            this.tbx行政强制措施凭证号.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx行政强制措施凭证号.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbx行政强制措施凭证号.Location = new System.Drawing.Point(475, 30);
-            this.tbx行政强制措施凭证号.Margin = new System.Windows.Forms.Padding(5);
-            this.tbx行政强制措施凭证号.MaxLength = 20;
-            this.tbx行政强制措施凭证号.Name = "tbx行政强制措施凭证号";
-            this.tbx行政强制措施凭证号.Size = new System.Drawing.Size(190, 29);
-            this.tbx行政强制措施凭证号.TabIndex = 4;
-            // 
-            // label4
-            // 
-            this.label4.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label4.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label4.Location = new System.Drawing.Point(664, 30);
-            this.label4.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(134, 29);
-            this.label4.TabIndex = 5;
-            this.label4.Text = "扣留时间";
-            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // dtp扣留时间
             // 
@@ -162,20 +138,20 @@ namespace NewVI
             this.dtp扣留时间.Location = new System.Drawing.Point(797, 30);
             this.dtp扣留时间.Name = "dtp扣留时间";
             this.dtp扣留时间.Size = new System.Drawing.Size(190, 29);
-            this.dtp扣留时间.TabIndex = 6;
+            this.dtp扣留时间.TabIndex = 4;
             // 
-            // label5
+            // label4
             // 
-            this.label5.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label5.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label5.Location = new System.Drawing.Point(20, 58);
-            this.label5.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(134, 29);
-            this.label5.TabIndex = 7;
-            this.label5.Text = "执法人员1*";
-            this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label4.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label4.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label4.Location = new System.Drawing.Point(20, 58);
+            this.label4.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(134, 29);
+            this.label4.TabIndex = 5;
+            this.label4.Text = "执法人员1*";
+            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // cbb执法人员1
             // 
@@ -184,20 +160,20 @@ namespace NewVI
             this.cbb执法人员1.Location = new System.Drawing.Point(153, 58);
             this.cbb执法人员1.Name = "cbb执法人员1";
             this.cbb执法人员1.Size = new System.Drawing.Size(190, 29);
-            this.cbb执法人员1.TabIndex = 8;
+            this.cbb执法人员1.TabIndex = 6;
             // 
-            // label6
+            // label5
             // 
-            this.label6.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label6.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label6.Location = new System.Drawing.Point(342, 58);
-            this.label6.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(134, 29);
-            this.label6.TabIndex = 9;
-            this.label6.Text = "执法人员2";
-            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label5.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label5.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label5.Location = new System.Drawing.Point(342, 58);
+            this.label5.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(134, 29);
+            this.label5.TabIndex = 7;
+            this.label5.Text = "执法人员2";
+            this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // cbb执法人员2
             // 
@@ -206,20 +182,20 @@ namespace NewVI
             this.cbb执法人员2.Location = new System.Drawing.Point(475, 58);
             this.cbb执法人员2.Name = "cbb执法人员2";
             this.cbb执法人员2.Size = new System.Drawing.Size(190, 29);
-            this.cbb执法人员2.TabIndex = 10;
+            this.cbb执法人员2.TabIndex = 8;
             // 
-            // label7
+            // label6
             // 
-            this.label7.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label7.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label7.Location = new System.Drawing.Point(664, 58);
-            this.label7.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(134, 29);
-            this.label7.TabIndex = 11;
-            this.label7.Text = "违法时间";
-            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label6.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label6.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label6.Location = new System.Drawing.Point(664, 58);
+            this.label6.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(134, 29);
+            this.label6.TabIndex = 9;
+            this.label6.Text = "违法时间";
+            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // dtp违法时间
             // 
@@ -228,20 +204,20 @@ namespace NewVI
             this.dtp违法时间.Location = new System.Drawing.Point(797, 58);
             this.dtp违法时间.Name = "dtp违法时间";
             this.dtp违法时间.Size = new System.Drawing.Size(190, 29);
-            this.dtp违法时间.TabIndex = 12;
+            this.dtp违法时间.TabIndex = 10;
             // 
-            // label8
+            // label7
             // 
-            this.label8.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label8.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label8.Location = new System.Drawing.Point(20, 86);
-            this.label8.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(134, 29);
-            this.label8.TabIndex = 13;
-            this.label8.Text = "驾驶人姓名*";
-            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label7.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label7.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label7.Location = new System.Drawing.Point(20, 86);
+            this.label7.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(134, 29);
+            this.label7.TabIndex = 11;
+            this.label7.Text = "驾驶人姓名*";
+            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx驾驶人姓名
             // 
@@ -252,20 +228,20 @@ namespace NewVI
             this.tbx驾驶人姓名.MaxLength = 10;
             this.tbx驾驶人姓名.Name = "tbx驾驶人姓名";
             this.tbx驾驶人姓名.Size = new System.Drawing.Size(190, 29);
-            this.tbx驾驶人姓名.TabIndex = 14;
+            this.tbx驾驶人姓名.TabIndex = 12;
             // 
-            // label9
+            // label8
             // 
-            this.label9.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label9.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label9.Location = new System.Drawing.Point(342, 86);
-            this.label9.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(134, 29);
-            this.label9.TabIndex = 15;
-            this.label9.Text = "驾驶人联系方式";
-            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label8.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label8.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label8.Location = new System.Drawing.Point(342, 86);
+            this.label8.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(134, 29);
+            this.label8.TabIndex = 13;
+            this.label8.Text = "驾驶人联系方式";
+            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx驾驶人联系方式
             // 
@@ -276,20 +252,20 @@ namespace NewVI
             this.tbx驾驶人联系方式.MaxLength = 30;
             this.tbx驾驶人联系方式.Name = "tbx驾驶人联系方式";
             this.tbx驾驶人联系方式.Size = new System.Drawing.Size(190, 29);
-            this.tbx驾驶人联系方式.TabIndex = 16;
+            this.tbx驾驶人联系方式.TabIndex = 14;
             // 
-            // label10
+            // label9
             // 
-            this.label10.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label10.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label10.Location = new System.Drawing.Point(664, 86);
-            this.label10.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(134, 29);
-            this.label10.TabIndex = 17;
-            this.label10.Text = "驾驶人职业";
-            this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label9.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label9.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label9.Location = new System.Drawing.Point(664, 86);
+            this.label9.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(134, 29);
+            this.label9.TabIndex = 15;
+            this.label9.Text = "驾驶人职业";
+            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx驾驶人职业
             // 
@@ -300,20 +276,20 @@ namespace NewVI
             this.tbx驾驶人职业.MaxLength = 20;
             this.tbx驾驶人职业.Name = "tbx驾驶人职业";
             this.tbx驾驶人职业.Size = new System.Drawing.Size(190, 29);
-            this.tbx驾驶人职业.TabIndex = 18;
+            this.tbx驾驶人职业.TabIndex = 16;
             // 
-            // label11
+            // label10
             // 
-            this.label11.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label11.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label11.Location = new System.Drawing.Point(20, 114);
-            this.label11.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(134, 29);
-            this.label11.TabIndex = 19;
-            this.label11.Text = "驾驶人政治面貌";
-            this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label10.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label10.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label10.Location = new System.Drawing.Point(20, 114);
+            this.label10.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(134, 29);
+            this.label10.TabIndex = 17;
+            this.label10.Text = "驾驶人政治面貌";
+            this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx驾驶人政治面貌
             // 
@@ -324,20 +300,20 @@ namespace NewVI
             this.tbx驾驶人政治面貌.MaxLength = 20;
             this.tbx驾驶人政治面貌.Name = "tbx驾驶人政治面貌";
             this.tbx驾驶人政治面貌.Size = new System.Drawing.Size(190, 29);
-            this.tbx驾驶人政治面貌.TabIndex = 20;
+            this.tbx驾驶人政治面貌.TabIndex = 18;
             // 
-            // label12
+            // label11
             // 
-            this.label12.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label12.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label12.Location = new System.Drawing.Point(342, 114);
-            this.label12.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(134, 29);
-            this.label12.TabIndex = 21;
-            this.label12.Text = "车辆类别";
-            this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label11.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label11.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label11.Location = new System.Drawing.Point(342, 114);
+            this.label11.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(134, 29);
+            this.label11.TabIndex = 19;
+            this.label11.Text = "车辆类别";
+            this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // cbb车辆类别
             // 
@@ -348,20 +324,20 @@ namespace NewVI
             this.cbb车辆类别.MaxLength = 20;
             this.cbb车辆类别.Name = "cbb车辆类别";
             this.cbb车辆类别.Size = new System.Drawing.Size(190, 29);
-            this.cbb车辆类别.TabIndex = 22;
+            this.cbb车辆类别.TabIndex = 20;
             // 
-            // label13
+            // label12
             // 
-            this.label13.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label13.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label13.Location = new System.Drawing.Point(664, 114);
-            this.label13.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(134, 29);
-            this.label13.TabIndex = 23;
-            this.label13.Text = "车牌号码";
-            this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label12.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label12.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label12.Location = new System.Drawing.Point(664, 114);
+            this.label12.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(134, 29);
+            this.label12.TabIndex = 21;
+            this.label12.Text = "车牌号码";
+            this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx车牌号码
             // 
@@ -372,20 +348,20 @@ namespace NewVI
             this.tbx车牌号码.MaxLength = 7;
             this.tbx车牌号码.Name = "tbx车牌号码";
             this.tbx车牌号码.Size = new System.Drawing.Size(190, 29);
-            this.tbx车牌号码.TabIndex = 24;
+            this.tbx车牌号码.TabIndex = 22;
             // 
-            // label14
+            // label13
             // 
-            this.label14.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label14.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label14.Location = new System.Drawing.Point(20, 142);
-            this.label14.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(134, 29);
-            this.label14.TabIndex = 25;
-            this.label14.Text = "驾驶人住址";
-            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label13.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label13.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label13.Location = new System.Drawing.Point(20, 142);
+            this.label13.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(134, 29);
+            this.label13.TabIndex = 23;
+            this.label13.Text = "驾驶人住址";
+            this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx驾驶人住址
             // 
@@ -396,20 +372,20 @@ namespace NewVI
             this.tbx驾驶人住址.MaxLength = 100;
             this.tbx驾驶人住址.Name = "tbx驾驶人住址";
             this.tbx驾驶人住址.Size = new System.Drawing.Size(512, 29);
-            this.tbx驾驶人住址.TabIndex = 26;
+            this.tbx驾驶人住址.TabIndex = 24;
             // 
-            // label15
+            // label14
             // 
-            this.label15.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label15.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label15.Location = new System.Drawing.Point(664, 142);
-            this.label15.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(134, 29);
-            this.label15.TabIndex = 27;
-            this.label15.Text = "扣留原因";
-            this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label14.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label14.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label14.Location = new System.Drawing.Point(664, 142);
+            this.label14.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(134, 29);
+            this.label14.TabIndex = 25;
+            this.label14.Text = "扣留原因";
+            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx扣留原因
             // 
@@ -420,20 +396,20 @@ namespace NewVI
             this.tbx扣留原因.MaxLength = 100;
             this.tbx扣留原因.Name = "tbx扣留原因";
             this.tbx扣留原因.Size = new System.Drawing.Size(190, 29);
-            this.tbx扣留原因.TabIndex = 28;
+            this.tbx扣留原因.TabIndex = 26;
             // 
-            // label16
+            // label15
             // 
-            this.label16.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label16.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label16.Location = new System.Drawing.Point(20, 170);
-            this.label16.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(134, 29);
-            this.label16.TabIndex = 29;
-            this.label16.Text = "违法行为名称*";
-            this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label15.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label15.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label15.Location = new System.Drawing.Point(20, 170);
+            this.label15.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(134, 29);
+            this.label15.TabIndex = 27;
+            this.label15.Text = "违法行为名称*";
+            this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx违法行为名称
             // 
@@ -444,20 +420,20 @@ namespace NewVI
             this.tbx违法行为名称.MaxLength = 100;
             this.tbx违法行为名称.Name = "tbx违法行为名称";
             this.tbx违法行为名称.Size = new System.Drawing.Size(512, 29);
-            this.tbx违法行为名称.TabIndex = 30;
+            this.tbx违法行为名称.TabIndex = 28;
             // 
-            // label17
+            // label16
             // 
-            this.label17.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label17.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label17.Location = new System.Drawing.Point(664, 170);
-            this.label17.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(134, 29);
-            this.label17.TabIndex = 31;
-            this.label17.Text = "违法行为代码";
-            this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label16.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label16.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label16.Location = new System.Drawing.Point(664, 170);
+            this.label16.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(134, 29);
+            this.label16.TabIndex = 29;
+            this.label16.Text = "违法行为代码";
+            this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx违法行为代码
             // 
@@ -468,20 +444,20 @@ namespace NewVI
             this.tbx违法行为代码.MaxLength = 10;
             this.tbx违法行为代码.Name = "tbx违法行为代码";
             this.tbx违法行为代码.Size = new System.Drawing.Size(190, 29);
-            this.tbx违法行为代码.TabIndex = 32;
+            this.tbx违法行为代码.TabIndex = 30;
             // 
-            // label18
+            // label17
             // 
-            this.label18.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
-            this.label18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.label18.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
-            this.label18.Location = new System.Drawing.Point(20, 198);
-            this.label18.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(134, 29);
-            this.label18.TabIndex = 33;
-            this.label18.Text = "违法地点*";
-            this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.label17.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label17.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label17.Location = new System.Drawing.Point(20, 198);
+            this.label17.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(134, 29);
+            this.label17.TabIndex = 31;
+            this.label17.Text = "违法地点*";
+            this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx违法地点
             // 
@@ -491,8 +467,32 @@ namespace NewVI
             this.tbx违法地点.Margin = new System.Windows.Forms.Padding(5);
             this.tbx违法地点.MaxLength = 100;
             this.tbx违法地点.Name = "tbx违法地点";
-            this.tbx违法地点.Size = new System.Drawing.Size(834, 29);
-            this.tbx违法地点.TabIndex = 34;
+            this.tbx违法地点.Size = new System.Drawing.Size(512, 29);
+            this.tbx违法地点.TabIndex = 32;
+            // 
+            // label18
+            // 
+            this.label18.BackColor = System.Drawing.Color.FromArgb(241, 247, 255);
+            this.label18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label18.ForeColor = System.Drawing.Color.FromArgb(25, 122, 190);
+            this.label18.Location = new System.Drawing.Point(664, 198);
+            this.label18.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(134, 29);
+            this.label18.TabIndex = 33;
+            this.label18.Text = "强制措施凭证号";
+            this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // tbx行政强制措施凭证号
+            // 
+            this.tbx行政强制措施凭证号.BackColor = System.Drawing.SystemColors.Window;
+            this.tbx行政强制措施凭证号.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.tbx行政强制措施凭证号.Location = new System.Drawing.Point(797, 198);
+            this.tbx行政强制措施凭证号.Margin = new System.Windows.Forms.Padding(5);
+            this.tbx行政强制措施凭证号.MaxLength = 20;
+            this.tbx行政强制措施凭证号.Name = "tbx行政强制措施凭证号";
+            this.tbx行政强制措施凭证号.Size = new System.Drawing.Size(190, 29);
+            this.tbx行政强制措施凭证号.TabIndex = 34;
             // 
             // label19
             // 
@@ -813,7 +813,9 @@ namespace NewVI
             this.clb采取的强制措施.FormattingEnabled = true;
             this.clb采取的强制措施.CheckOnClick = true;
             this.clb采取的强制措施.ColumnWidth = 417;
+            this.clb采取的强制措施.IntegralHeight = false;
             this.clb采取的强制措施.MultiColumn = true;
+            this.clb采取的强制措施.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.clb采取的强制措施.Items.AddRange(new object[] {
             "扣留机动车驾驶证",
             "扣留机动车",
@@ -836,37 +838,37 @@ namespace NewVI
             this.Controls.Add(this.label2);
             this.Controls.Add(this.lbl行政强制措施文号);
             this.Controls.Add(this.label3);
-            this.Controls.Add(this.tbx行政强制措施凭证号);
-            this.Controls.Add(this.label4);
             this.Controls.Add(this.dtp扣留时间);
-            this.Controls.Add(this.label5);
+            this.Controls.Add(this.label4);
             this.Controls.Add(this.cbb执法人员1);
-            this.Controls.Add(this.label6);
+            this.Controls.Add(this.label5);
             this.Controls.Add(this.cbb执法人员2);
-            this.Controls.Add(this.label7);
+            this.Controls.Add(this.label6);
             this.Controls.Add(this.dtp违法时间);
-            this.Controls.Add(this.label8);
+            this.Controls.Add(this.label7);
             this.Controls.Add(this.tbx驾驶人姓名);
-            this.Controls.Add(this.label9);
+            this.Controls.Add(this.label8);
             this.Controls.Add(this.tbx驾驶人联系方式);
-            this.Controls.Add(this.label10);
+            this.Controls.Add(this.label9);
             this.Controls.Add(this.tbx驾驶人职业);
-            this.Controls.Add(this.label11);
+            this.Controls.Add(this.label10);
             this.Controls.Add(this.tbx驾驶人政治面貌);
-            this.Controls.Add(this.label12);
+            this.Controls.Add(this.label11);
             this.Controls.Add(this.cbb车辆类别);
-            this.Controls.Add(this.label13);
+            this.Controls.Add(this.label12);
             this.Controls.Add(this.tbx车牌号码);
-            this.Controls.Add(this.label14);
+            this.Controls.Add(this.label13);
             this.Controls.Add(this.tbx驾驶人住址);
-            this.Controls.Add(this.label15);
+            this.Controls.Add(this.label14);
             this.Controls.Add(this.tbx扣留原因);
-            this.Controls.Add(this.label16);
+            this.Controls.Add(this.label15);
             this.Controls.Add(this.tbx违法行为名称);
-            this.Controls.Add(this.label17);
+            this.Controls.Add(this.label16);
             this.Controls.Add(this.tbx违法行为代码);
-            this.Controls.Add(this.label18);
+            this.Controls.Add(this.label17);
             this.Controls.Add(this.tbx违法地点);
+            this.Controls.Add(this.label18);
+            this.Controls.Add(this.tbx行政强制措施凭证号);
             this.Controls.Add(this.label19);
             this.Controls.Add(this.chk依据1);
             this.Controls.Add(this.tbx依据1条);
@@ -910,37 +912,37 @@ namespace NewVI
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lbl行政强制措施文号;
         private System.Windows.Forms.Label label3;
-        private Common.baseTextBox tbx行政强制措施凭证号;
-        private System.Windows.Forms.Label label4;
         private System.Windows.Forms.DateTimePicker dtp扣留时间;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label4;
         private Common.baseComboBox cbb执法人员1;
-        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
         private Common.baseComboBox cbb执法人员2;
-        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label6;
         private System.Windows.Forms.DateTimePicker dtp违法时间;
-        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label7;
         private Common.baseTextBox tbx驾驶人姓名;
-        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label8;
         private Common.baseTextBox tbx驾驶人联系方式;
-        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label9;
         private Common.baseTextBox tbx驾驶人职业;
-        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label10;
         private Common.baseTextBox tbx驾驶人政治面貌;
-        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label11;
         private SelfDefinedOptions cbb车辆类别;
-        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label12;
         private Common.baseTextBox tbx车牌号码;
-        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label13;
         private Common.baseTextBox tbx驾驶人住址;
-        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label14;
         private Common.baseTextBox tbx扣留原因;
-        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label15;
         private Common.baseTextBox tbx违法行为名称;
-        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label16;
         private Common.baseTextBox tbx违法行为代码;
-        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label17;
         private Common.baseTextBox tbx违法地点;
+        private System.Windows.Forms.Label label18;
+        private Common.baseTextBox tbx行政强制措施凭证号;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.CheckBox chk依据1;
         private Common.baseTextBox tbx依据1条;
