@@ -7,7 +7,7 @@ namespace NewVI
 {
     /// <summary>
     /// 编辑公安交通管理简易程序处罚决定书. The '$' columns are kept as FrmEditEnforce002.BuildPrintData
-    /// reads them: 准驾车型 the ticked classes; 发证机关 "省$x$市$y"; 处罚依据 four laws of
+    /// reads them: 准驾车型 the ticked classes; 发证机关 "$x$省$y$市" (as ucEditCert); 处罚依据 four laws of
     /// (flag, 条, 款, 项); 处罚决定 警告, 罚款, amount, 当场缴纳, 银行缴纳, bank, its address,
     /// 缴款期限, 其他处罚. Flags are "True"/"False".
     /// </summary>
@@ -86,7 +86,7 @@ namespace NewVI
             dr.日期 = dtp日期.Value;
             dr.机动车驾驶证或居民身份证号码 = tbx机动车驾驶证或居民身份证号码.Text;
             dr.机动车驾驶证档案编号 = tbx机动车驾驶证档案编号.Text;
-            dr.发证机关 = "省$" + tbx发证机关省.Text + "$市$" + tbx发证机关市.Text;
+            dr.发证机关 = "$" + tbx发证机关省.Text + "$省$" + tbx发证机关市.Text + "$市";
             dr.准驾车型 = string.Join("$", clb准驾车型.CheckedItems.Cast<string>());
             dr.车辆牌号 = tbx车辆牌号.Text;
             dr.车辆类型 = cbb车辆类型.Text;

@@ -188,7 +188,7 @@ namespace NewVI.Tests
                 DataRow saved = Saved("公安交通管理简易程序处罚决定书", plate).Rows.Cast<DataRow>().Single();
                 Assert.Equal("True$90$$$False$$$$False$$$$False$$$", saved["处罚依据"]);
                 Assert.Equal("False$True$200$False$False$$$$", saved["处罚决定"]);
-                Assert.Equal("省$陕西$市$西安", saved["发证机关"]);
+                Assert.Equal("$陕西$省$西安$市", saved["发证机关"]);
                 string[] print = FrmEditEnforce002.BuildPrintData(dr);
                 Assert.Equal(new[] { "C1", "陕西", "西安", "☑", "90", "☒", "☑", "200", "3" },
                     new[] { print[5], print[9], print[10], print[19], print[20], print[35], print[36], print[37], print[49] });

@@ -36,7 +36,7 @@ namespace NewVI.Tests
         }
 
         /// <summary>
-        /// Acts once on the next form of type T that opens (typically a dialog).
+        /// Acts once on the next dialog of type T that opens.
         /// </summary>
         public static void When<T>(Action<T> act) where T : Form
         {
@@ -61,7 +61,7 @@ namespace NewVI.Tests
                     form.DialogResult = buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer;
                     continue;
                 }
-                int i = handlers.FindIndex(h => h.Key == form.GetType());
+                int i = form.Modal ? handlers.FindIndex(h => h.Key == form.GetType()) : -1;
                 if (i < 0) continue;
                 seen.Add(form);
                 Action<Form> act = handlers[i].Value;
