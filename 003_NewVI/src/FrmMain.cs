@@ -25,12 +25,12 @@ namespace NewVI
             AddList("涉案资金", new ucFundOprList_v2());
             AddList("违法行为处理通知书", new ucEnforce003List());
             AddMenu("扣车登记", () => new FrmEditKouCheDengJi().ShowDialog(this));
-            AddMenu("调取车辆", () => { int id = AskPropertyID("调取车辆"); if (id > 0) new FrmEditDiaoQuCheLiang { iPropertyID = id }.ShowDialog(this); });
-            AddMenu("返还车辆", () => { int id = AskPropertyID("返还车辆"); if (id > 0) new FrmEditFanHuanCheLiang { iPropertyID = id }.ShowDialog(this); });
+            AddMenu("调取车辆", () => { int id = AskPropertyID("调取车辆", ViService.涉案财物类别.涉案车辆); if (id > 0) new FrmEditDiaoQuCheLiang { iPropertyID = id }.ShowDialog(this); });
+            AddMenu("返还车辆", () => { int id = AskPropertyID("返还车辆", ViService.涉案财物类别.涉案车辆); if (id > 0) new FrmEditFanHuanCheLiang { iPropertyID = id }.ShowDialog(this); });
             AddMenu("扣证登记", () => new FrmEditKouZhengDengJi { iOprID = -1 }.ShowDialog(this));
-            AddMenu("返还证件", () => { int id = AskPropertyID("返还证件"); if (id > 0) new FrmEditFanHuanZhengJian { iOprID = -1, iPropertyID = id }.ShowDialog(this); });
+            AddMenu("返还证件", () => { int id = AskPropertyID("返还证件", ViService.涉案财物类别.涉案证件); if (id > 0) new FrmEditFanHuanZhengJian { iOprID = -1, iPropertyID = id }.ShowDialog(this); });
             AddMenu("资金登记", () => new FrmEditZiJinDengJi { iOprID = -1 }.ShowDialog(this));
-            AddMenu("资金领取", () => { int id = AskPropertyID("资金领取"); if (id > 0) new FrmEditZiJinLingQu { iOprID = -1, iPropertyID = id }.ShowDialog(this); });
+            AddMenu("资金领取", () => { int id = AskPropertyID("资金领取", ViService.涉案财物类别.涉案资金); if (id > 0) new FrmEditZiJinLingQu { iOprID = -1, iPropertyID = id }.ShowDialog(this); });
             AddMenu("违法停车告知单", () =>
             {
                 var dr = NewDocument(new Enforcement.违法停车告知单DataTable());
@@ -78,10 +78,10 @@ namespace NewVI
         }
 
         /// <summary>
-        /// Asks for a 涉案财物编号 and returns the ID of that property of the user's organ, or -1
-        /// when the user cancels or no such property exists (which the user is told).
+        /// Asks for a 涉案财物编号 and returns the ID of that property of the kind and the user's
+        /// organ, or -1 when the user cancels or no such property exists (which the user is told).
         /// </summary>
-        private int AskPropertyID(string title)
+        private int AskPropertyID(string title, ViService.涉案财物类别 enumKind)
         {
             string strNo;
             using (Form frm = new Form())
@@ -101,6 +101,7 @@ namespace NewVI
 
             ViService.SysAdmin.查询条件DataTable _查询条件 = new ViService.SysAdmin.查询条件DataTable();
             _查询条件.Add查询条件Row("M.涉案财物编号 = @涉案财物编号", "@涉案财物编号", strNo);
+            _查询条件.Add查询条件Row("M.涉案财物类别 = @涉案财物类别", "@涉案财物类别", enumKind.ToString());
             string strErr = CommonClass._BnsVIData.AddDataPermission(ref _查询条件);
             if (strErr != "OK")
             {
@@ -110,7 +111,7 @@ namespace NewVI
             DataTable dt = CommonClass._BnsVIData.GetData(_查询条件, "SELECT M.涉案财物ID", "FROM 涉案财物 M INNER JOIN 部门 B ON M.部门ID=B.部门ID");
             if (dt.Rows.Count == 0)
             {
-                MessageBox.Show("没有编号为" + strNo + "的涉案财物！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("没有编号为" + strNo + "的" + enumKind + "！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return -1;
             }
             return Convert.ToInt32(dt.Rows[0]["涉案财物ID"]);

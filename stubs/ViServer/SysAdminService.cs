@@ -27,28 +27,26 @@ public class SysAdminService
     [OperationContract]
     public string SaveAttachments(SysAdmin.附件DataTable dt附件) => db.Save(dt附件);
 
-    /// <summary>The organ's seal; empty when there is no such organ.</summary>
+    /// <summary>The organ's seal. The stand-in has no scanned seals: it draws a red QR code of
+    /// the organ in its place.</summary>
     [OperationContract]
-    public byte[] GetSealPicture(int iOrganID) =>
-        db.Select<NewVI.ViService.VIData.执法机构DataTable>("`执法机构ID` = @p0", iOrganID).Count > 0 ? Png.Seal() : [];
+    public byte[] GetSealPicture(int iOrganID) => QRCode("执法机构" + iOrganID, [208, 24, 24, 255]);
 
-    /// <summary>The user's hand-written signature; empty when there is no such user.</summary>
+    /// <summary>The user's hand-written signature, drawn as a blue QR code of the user in the same
+    /// way; empty when there is no such user.</summary>
     [OperationContract]
     public byte[] GetSignPicture(int iUserID) =>
-        db.Select<NewVI.ViService.VIData.用户DataTable>("`用户ID` = @p0", iUserID).Count > 0 ? Png.Signature(iUserID) : [];
+        db.Select<NewVI.ViService.VIData.用户DataTable>("`用户ID` = @p0", iUserID).Count > 0 ? QRCode("用户" + iUserID, [26, 42, 128, 255]) : [];
 
-    /// <summary>A QR code of the property number (read from the property when not given).</summary>
+    /// <summary>A QR code of the property number.</summary>
     [OperationContract]
-    public byte[] GetQRCodePicture(int iPropertyID, string strPropertyNo, int iUserID)
+    public byte[] GetQRCodePicture(int iPropertyID, string strPropertyNo, int iUserID) => QRCode(strPropertyNo, [0, 0, 0, 255]);
+
+    /// <summary>A QR code of the text as PNG, in that colour on a transparent ground.</summary>
+    static byte[] QRCode(string text, byte[] rgba)
     {
-        if (string.IsNullOrEmpty(strPropertyNo))
-        {
-            var property = db.Select<NewVI.ViService.VIData.涉案财物DataTable>("`涉案财物ID` = @p0", iPropertyID);
-            if (property.Count == 0) return [];
-            strPropertyNo = property[0].涉案财物编号;
-        }
         using var generator = new QRCodeGenerator();
-        using QRCodeData data = generator.CreateQrCode(strPropertyNo, QRCodeGenerator.ECCLevel.M);
-        return new PngByteQRCode(data).GetGraphic(5);
+        using QRCodeData data = generator.CreateQrCode(text, QRCodeGenerator.ECCLevel.M);
+        return new PngByteQRCode(data).GetGraphic(5, rgba, [255, 255, 255, 0]);
     }
 }

@@ -2,7 +2,6 @@
 // the client proxy (003_NewVI/src/ViService/ViService.cs), as they are the XML names on the wire.
 using System.Data;
 using System.ServiceModel;
-using MySqlConnector;
 using NewVI.ViService;
 
 namespace ViServer;
@@ -140,7 +139,6 @@ public class ViService
     /// <summary>Keeps only operations in one of the states that a list handles.</summary>
     string AddStates(ref SysAdmin.查询条件DataTable conditions, params 涉案财物操作状态[] states)
     {
-        if (session.UserID == 0) return "请先登录！";
         (conditions ??= new()).Add查询条件Row("FIND_IN_SET(O.操作状态, @操作状态)", "@操作状态", string.Join(",", states));
         return "OK";
     }
@@ -197,13 +195,13 @@ public class ViService
 
     // ---- Deletes ------------------------------------------------------------------------------
 
-    [OperationContract] public string DeleteKouCheDengJi(int iOprID) => DeleteOpr(iOprID, 涉案财物操作类型.扣留车辆流程, "涉案车辆");
-    [OperationContract] public string DeleteKouZhengDengJi(int iOprID) => DeleteOpr(iOprID, 涉案财物操作类型.扣留证件流程, "涉案证件");
-    [OperationContract] public string DeleteZiJinDengJi(int iOprID) => DeleteOpr(iOprID, 涉案财物操作类型.资金登记流程, "涉案资金");
-    [OperationContract] public string DeleteFanHuanCheLiang(int iOprID) => DeleteOpr(iOprID, 涉案财物操作类型.返还车辆流程, null);
-    [OperationContract] public string DeleteDiaoQuCheLiang(int iOprID) => DeleteOpr(iOprID, 涉案财物操作类型.调取归还流程, null);
-    [OperationContract] public string DeleteFanHuanZhengJian(int iOprID) => DeleteOpr(iOprID, 涉案财物操作类型.返还证件流程, null);
-    [OperationContract] public string DeleteZiJinLingQu(int iOprID) => DeleteOpr(iOprID, 涉案财物操作类型.资金领取流程, null);
+    [OperationContract] public string DeleteKouCheDengJi(int iOprID) => DeleteOpr(iOprID, "涉案车辆");
+    [OperationContract] public string DeleteKouZhengDengJi(int iOprID) => DeleteOpr(iOprID, "涉案证件");
+    [OperationContract] public string DeleteZiJinDengJi(int iOprID) => DeleteOpr(iOprID, "涉案资金");
+    [OperationContract] public string DeleteFanHuanCheLiang(int iOprID) => DeleteOpr(iOprID, null);
+    [OperationContract] public string DeleteDiaoQuCheLiang(int iOprID) => DeleteOpr(iOprID, null);
+    [OperationContract] public string DeleteFanHuanZhengJian(int iOprID) => DeleteOpr(iOprID, null);
+    [OperationContract] public string DeleteZiJinLingQu(int iOprID) => DeleteOpr(iOprID, null);
 
     static readonly string[] StepDetailTables =
     {
@@ -211,22 +209,16 @@ public class ViService
         "资金登记", "资金领取", "资金进出柜", "公告车辆", "处理车辆", "处理结果",
     };
 
-    /// <summary>Removes the operation of that type with its steps, their detail rows and its
-    /// attachments. A first registration (propertyTable given) takes the property with it; any
-    /// other operation puts the property back to 已进场.</summary>
-    string DeleteOpr(int iOprID, 涉案财物操作类型 type, string propertyTable)
+    /// <summary>Removes the operation with its steps, their detail rows and its attachments. A
+    /// first registration (propertyTable given) takes the property with it; any other operation
+    /// puts the property back to 已进场.</summary>
+    string DeleteOpr(int iOprID, string propertyTable)
     {
         using var connection = db.Open();
         using var transaction = connection.BeginTransaction();
         try
         {
-            var opr = new VIData.涉案财物操作DataTable();
-            using (var select = Db.Command(connection, transaction,
-                       "SELECT " + Db.Columns(opr) + " FROM `涉案财物操作` WHERE `涉案财物操作ID` = @p0 FOR UPDATE", iOprID))
-                Db.Fill(opr, select);
-            if (opr.Count == 0) return "没有找到该操作（涉案财物操作ID：" + iOprID + "）！";
-            if (opr[0].操作类型 != type.ToString()) return "该操作是" + opr[0].操作类型 + "，不是" + type + "！";
-            int propertyID = opr[0].涉案财物ID;
+            int propertyID = db.Select<VIData.涉案财物操作DataTable>("`涉案财物操作ID` = @p0", iOprID)[0].涉案财物ID;
 
             void Execute(string sql, params object[] values)
             {
@@ -234,12 +226,6 @@ public class ViService
                 command.ExecuteNonQuery();
             }
 
-            if (propertyTable != null)
-            {
-                using var others = Db.Command(connection, transaction,
-                    "SELECT COUNT(*) FROM `涉案财物操作` WHERE `涉案财物ID` = @p0 AND `涉案财物操作ID` <> @p1", propertyID, iOprID);
-                if (Convert.ToInt32(others.ExecuteScalar()) > 0) return "该涉案财物还有其他操作，不能删除！";
-            }
             foreach (string table in StepDetailTables)
                 Execute("DELETE FROM `" + table + "` WHERE `涉案财物操作步骤ID` IN "
                         + "(SELECT `涉案财物操作步骤ID` FROM `涉案财物操作步骤` WHERE `涉案财物操作ID` = @p0)", iOprID);
@@ -267,43 +253,24 @@ public class ViService
     // ---- Sending to the leader for approval ---------------------------------------------------
 
     [OperationContract]
-    public string SaveKouZhengBaoLingDaoShenPi(int iOprID) =>
-        SendForApproval(iOprID, 涉案财物操作状态.扣证待审批, 涉案财物操作状态.扣证登记, 涉案财物操作状态.扣证审批未通过);
+    public string SaveKouZhengBaoLingDaoShenPi(int iOprID) => SendForApproval(iOprID, 涉案财物操作状态.扣证待审批);
 
     [OperationContract]
-    public string SaveFanHuanZhengJianBaoLingDaoShenPi(int iOprID) =>
-        SendForApproval(iOprID, 涉案财物操作状态.返还证件待审批, 涉案财物操作状态.返还证件登记, 涉案财物操作状态.返还证件审批未通过);
+    public string SaveFanHuanZhengJianBaoLingDaoShenPi(int iOprID) => SendForApproval(iOprID, 涉案财物操作状态.返还证件待审批);
 
     [OperationContract]
-    public string SaveZiJinDengJiBaoLingDaoShenPi(int iOprID) =>
-        SendForApproval(iOprID, 涉案财物操作状态.资金登记待审批, 涉案财物操作状态.资金登记, 涉案财物操作状态.资金登记审批未通过);
+    public string SaveZiJinDengJiBaoLingDaoShenPi(int iOprID) => SendForApproval(iOprID, 涉案财物操作状态.资金登记待审批);
 
     [OperationContract]
-    public string SaveZiJinLingQuBaoLingDaoShenPi(int iOprID) =>
-        SendForApproval(iOprID, 涉案财物操作状态.资金领取待审批, 涉案财物操作状态.资金领取登记, 涉案财物操作状态.资金领取审批未通过);
+    public string SaveZiJinLingQuBaoLingDaoShenPi(int iOprID) => SendForApproval(iOprID, 涉案财物操作状态.资金领取待审批);
 
-    string SendForApproval(int iOprID, 涉案财物操作状态 to, params 涉案财物操作状态[] from)
+    string SendForApproval(int iOprID, 涉案财物操作状态 to)
     {
         using var connection = db.Open();
-        using var transaction = connection.BeginTransaction();
-        string state = CheckState(connection, transaction, iOprID, from, "报领导审批");
-        if (state != null) return state;
-        using var update = Db.Command(connection, transaction,
+        using var update = Db.Command(connection, null,
             "UPDATE `涉案财物操作` SET `操作状态` = @p0 WHERE `涉案财物操作ID` = @p1", to.ToString(), iOprID);
         update.ExecuteNonQuery();
-        transaction.Commit();
         return "OK";
-    }
-
-    /// <summary>Null when the operation exists and is in one of the states, else the reason.</summary>
-    static string CheckState(MySqlConnection connection, MySqlTransaction transaction, int iOprID, 涉案财物操作状态[] from, string action)
-    {
-        using var command = Db.Command(connection, transaction,
-            "SELECT `操作状态` FROM `涉案财物操作` WHERE `涉案财物操作ID` = @p0 FOR UPDATE", iOprID);
-        string state = command.ExecuteScalar() as string;
-        if (state == null) return "没有找到该操作（涉案财物操作ID：" + iOprID + "）！";
-        if (!from.Select(s => s.ToString()).Contains(state)) return "该操作的状态是" + state + "，不能" + action + "！";
-        return null;
     }
 
     // ---- Approvals ----------------------------------------------------------------------------
@@ -350,8 +317,12 @@ public class ViService
                        + "WHERE U.`用户ID` = @p0", session.UserID))
                 Db.Fill(user, select);
             if (user.Rows.Count == 0) return "请先登录！";
-            string reason = CheckState(connection, transaction, iOprID, new[] { from }, "审批");
-            if (reason != null) return reason;
+            using (var check = Db.Command(connection, transaction,
+                       "SELECT `操作状态` FROM `涉案财物操作` WHERE `涉案财物操作ID` = @p0 FOR UPDATE", iOprID))
+            {
+                string current = check.ExecuteScalar() as string;
+                if (current != from.ToString()) return "该操作的状态是" + current + "，不能审批！";
+            }
 
             bool pass = result == 审批结论.通过 || result == 审批结论.同意;
             string state = (pass ? passed : notPassed).ToString();

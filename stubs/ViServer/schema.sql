@@ -232,7 +232,6 @@ CREATE TABLE `资金进出柜` (
 
 CREATE TABLE `公告` (
   `公告ID` INT NOT NULL DEFAULT 0,
-  `执法机构ID` INT NOT NULL DEFAULT 0,
   `公告标题` VARCHAR(255) NOT NULL DEFAULT '',
   `公告内容` TEXT NOT NULL DEFAULT '',
   `公告日期` DATETIME NOT NULL DEFAULT '1900-01-01',
@@ -242,13 +241,11 @@ CREATE TABLE `公告` (
 CREATE TABLE `公告车辆` (
   `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
   `公告ID` INT NOT NULL DEFAULT 0,
-  `涉案财物ID` INT NOT NULL DEFAULT 0,
   PRIMARY KEY (`涉案财物操作步骤ID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE `处理` (
   `处理ID` INT NOT NULL DEFAULT 0,
-  `执法机构ID` INT NOT NULL DEFAULT 0,
   `处理方式` VARCHAR(255) NOT NULL DEFAULT '',
   `处理单位` VARCHAR(255) NOT NULL DEFAULT '',
   `处理日期` DATETIME NOT NULL DEFAULT '1900-01-01',
@@ -258,7 +255,6 @@ CREATE TABLE `处理` (
 CREATE TABLE `处理车辆` (
   `涉案财物操作步骤ID` INT NOT NULL DEFAULT 0,
   `处理ID` INT NOT NULL DEFAULT 0,
-  `涉案财物ID` INT NOT NULL DEFAULT 0,
   PRIMARY KEY (`涉案财物操作步骤ID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -439,5 +435,3 @@ INSERT INTO `自定义参数` VALUES
   (4, 1, '车牌颜色', '蓝色'), (5, 1, '车牌颜色', '黄色'), (6, 1, '车牌颜色', '绿色'),
   (7, 1, '车身颜色', '白色'), (8, 1, '车身颜色', '黑色'), (9, 1, '车身颜色', '银色'), (10, 1, '车身颜色', '红色'),
   (11, 1, '车牌号码前缀', '陕A'), (12, 1, '车牌号码前缀', '陕B'), (13, 1, '车牌号码前缀', '陕C');
--- Counters of the seeded tables start past their rows, so IDs drawn later never collide.
-INSERT INTO `计数器` VALUES ('执法机构', 1), ('部门', 1), ('用户', 2), ('保管场所', 2), ('保管权限', 4), ('自定义参数', 13);

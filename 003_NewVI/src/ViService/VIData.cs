@@ -365,7 +365,7 @@ namespace NewVI.ViService {
         
         /// <remarks/>
         public partial class 公告DataTable : global::NewVI.TypedTable<公告Row> {
-            public 公告DataTable() : base("公告", false, "公告ID", typeof(int), "执法机构ID", typeof(int), "公告标题", typeof(string), "公告内容", typeof(string), "公告日期", typeof(System.DateTime)) { }
+            public 公告DataTable() : base("公告", false, "公告ID", typeof(int), "公告标题", typeof(string), "公告内容", typeof(string), "公告日期", typeof(System.DateTime)) { }
             public 公告Row New公告Row() { return ((公告Row)(this.NewRow())); }
             public void Add公告Row(公告Row row) { this.Rows.Add(row); }
         }
@@ -374,7 +374,6 @@ namespace NewVI.ViService {
         public partial class 公告Row : global::System.Data.DataRow {
             internal 公告Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public int 公告ID { get { return ((int)(this["公告ID"])); } set { this["公告ID"] = value; } }
-            public int 执法机构ID { get { return ((int)(this["执法机构ID"])); } set { this["执法机构ID"] = value; } }
             public string 公告标题 { get { return ((string)(this["公告标题"])); } set { this["公告标题"] = value; } }
             public string 公告内容 { get { return ((string)(this["公告内容"])); } set { this["公告内容"] = value; } }
             public System.DateTime 公告日期 { get { return ((System.DateTime)(this["公告日期"])); } set { this["公告日期"] = value; } }
@@ -382,7 +381,7 @@ namespace NewVI.ViService {
         
         /// <remarks/>
         public partial class 公告车辆DataTable : global::NewVI.TypedTable<公告车辆Row> {
-            public 公告车辆DataTable() : base("公告车辆", false, "涉案财物操作步骤ID", typeof(int), "公告ID", typeof(int), "涉案财物ID", typeof(int)) { }
+            public 公告车辆DataTable() : base("公告车辆", false, "涉案财物操作步骤ID", typeof(int), "公告ID", typeof(int)) { }
             public 公告车辆Row New公告车辆Row() { return ((公告车辆Row)(this.NewRow())); }
             public void Add公告车辆Row(公告车辆Row row) { this.Rows.Add(row); }
         }
@@ -392,12 +391,11 @@ namespace NewVI.ViService {
             internal 公告车辆Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public int 涉案财物操作步骤ID { get { return ((int)(this["涉案财物操作步骤ID"])); } set { this["涉案财物操作步骤ID"] = value; } }
             public int 公告ID { get { return ((int)(this["公告ID"])); } set { this["公告ID"] = value; } }
-            public int 涉案财物ID { get { return ((int)(this["涉案财物ID"])); } set { this["涉案财物ID"] = value; } }
         }
         
         /// <remarks/>
         public partial class 处理DataTable : global::NewVI.TypedTable<处理Row> {
-            public 处理DataTable() : base("处理", false, "处理ID", typeof(int), "执法机构ID", typeof(int), "处理方式", typeof(string), "处理单位", typeof(string), "处理日期", typeof(System.DateTime)) { }
+            public 处理DataTable() : base("处理", false, "处理ID", typeof(int), "处理方式", typeof(string), "处理单位", typeof(string), "处理日期", typeof(System.DateTime)) { }
             public 处理Row New处理Row() { return ((处理Row)(this.NewRow())); }
             public void Add处理Row(处理Row row) { this.Rows.Add(row); }
         }
@@ -406,7 +404,6 @@ namespace NewVI.ViService {
         public partial class 处理Row : global::System.Data.DataRow {
             internal 处理Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public int 处理ID { get { return ((int)(this["处理ID"])); } set { this["处理ID"] = value; } }
-            public int 执法机构ID { get { return ((int)(this["执法机构ID"])); } set { this["执法机构ID"] = value; } }
             public string 处理方式 { get { return ((string)(this["处理方式"])); } set { this["处理方式"] = value; } }
             public string 处理单位 { get { return ((string)(this["处理单位"])); } set { this["处理单位"] = value; } }
             public System.DateTime 处理日期 { get { return ((System.DateTime)(this["处理日期"])); } set { this["处理日期"] = value; } }
@@ -414,7 +411,7 @@ namespace NewVI.ViService {
         
         /// <remarks/>
         public partial class 处理车辆DataTable : global::NewVI.TypedTable<处理车辆Row> {
-            public 处理车辆DataTable() : base("处理车辆", false, "涉案财物操作步骤ID", typeof(int), "处理ID", typeof(int), "涉案财物ID", typeof(int)) { }
+            public 处理车辆DataTable() : base("处理车辆", false, "涉案财物操作步骤ID", typeof(int), "处理ID", typeof(int)) { }
             public 处理车辆Row New处理车辆Row() { return ((处理车辆Row)(this.NewRow())); }
             public void Add处理车辆Row(处理车辆Row row) { this.Rows.Add(row); }
         }
@@ -424,7 +421,6 @@ namespace NewVI.ViService {
             internal 处理车辆Row(global::System.Data.DataRowBuilder rb) : base(rb) { }
             public int 涉案财物操作步骤ID { get { return ((int)(this["涉案财物操作步骤ID"])); } set { this["涉案财物操作步骤ID"] = value; } }
             public int 处理ID { get { return ((int)(this["处理ID"])); } set { this["处理ID"] = value; } }
-            public int 涉案财物ID { get { return ((int)(this["涉案财物ID"])); } set { this["涉案财物ID"] = value; } }
         }
         
         /// <remarks/>
