@@ -466,15 +466,11 @@ namespace NewVI
         }
 
         //显示序号
-        private void dgvList_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        private void dgvList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            for (int i = 0; i < dgvList.Rows.Count; i++)
-            {
-                // The numbers are written into grid cells, not into dt. They are rewritten after
-                // every rebind, clear, merge or deletion, so they follow the rows as currently
-                // shown.
-                dgvList.Rows[i].Cells["序号"].Value = i + 1;
-            }
+            // Given as each cell is shown, not in DataBindingComplete: under Mono that comes only
+            // for the first binding, not after a search, merge or deletion.
+            if (dgvList.Columns[e.ColumnIndex].Name == "序号") e.Value = e.RowIndex + 1;
         }
     }
 }

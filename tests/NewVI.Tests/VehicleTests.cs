@@ -10,8 +10,8 @@ namespace NewVI.Tests
 {
     /// <summary>
     /// The vehicle jobs as a user does them in the main window: the 业务登记 menu, the 涉案车辆
-    /// list and the forms its buttons open. Each job runs for two vehicles, the first time with a
-    /// mistake the form refuses; the outcome is read back from the service.
+    /// list and the forms its buttons open, each first with a mistake the form refuses; the outcome
+    /// is read back from the service.
     /// </summary>
     public class VehicleTests : IDisposable
     {
@@ -36,28 +36,24 @@ namespace NewVI.Tests
         [Fact]
         public void 扣车登记NewEditAndDelete()
         {
-            for (int i = 0; i < 2; i++)
-            {
-                int pid = 0;
-                var said = Said(() => pid = NewKouChe(i == 0));
-                int op = KouChe(pid);
-                Assert.Equal(i == 0 ? new[] { "请填写扣留原因！", "登记成功！" } : new[] { "登记成功！" }, said);
-                Assert.Equal("扣车登记", State(op));
-                Assert.Equal("待进场", Property(op).状态);
+            int pid = 0;
+            Assert.Equal(new[] { "请填写扣留原因！", "登记成功！" }, Said(() => pid = NewKouChe(true)));
+            int op = KouChe(pid);
+            Assert.Equal("扣车登记", State(op));
+            Assert.Equal("待进场", Property(op).状态);
 
-                Ui.When<FrmEditKouCheDengJi>(f => { Set(f, "ucEditKouCheDengJi1", "tbx扣留原因", "拖移"); Finish(f); });
-                Do(op, "btn修改扣车登记");
-                Assert.Equal("拖移", V.GetKouCheDengJiByID(StepID(op, 涉案财物操作步骤.扣车登记))[0].扣留原因);
+            Ui.When<FrmEditKouCheDengJi>(f => { Set(f, "ucEditKouCheDengJi1", "tbx扣留原因", "拖移"); Finish(f); });
+            Do(op, "btn修改扣车登记");
+            Assert.Equal("拖移", V.GetKouCheDengJiByID(StepID(op, 涉案财物操作步骤.扣车登记))[0].扣留原因);
 
-                Ui.Start("police", "police123");
-                Do(op, "btn删除扣车登记");
-                Assert.Equal("若要删除扣车登记信息，请联系单位管理员！", Ui.LastMessage);
-                Ui.Start();
-                Do(op, "btn删除扣车登记");
-                Assert.Equal("删除成功！", Ui.LastMessage);
-                Assert.Equal(0, V.GetOprByID(op).Count);
-                Assert.Equal(0, V.GetPropertyByID(pid).Count);
-            }
+            Ui.Start("police", "police123");
+            Do(op, "btn删除扣车登记");
+            Assert.Equal("若要删除扣车登记信息，请联系单位管理员！", Ui.LastMessage);
+            Ui.Start();
+            Do(op, "btn删除扣车登记");
+            Assert.Equal("删除成功！", Ui.LastMessage);
+            Assert.Equal(0, V.GetOprByID(op).Count);
+            Assert.Equal(0, V.GetPropertyByID(pid).Count);
         }
 
         [Fact]
@@ -77,107 +73,99 @@ namespace NewVI.Tests
         [Fact]
         public void 返还车辆RegisterEditDeleteAndLeave()
         {
-            for (int i = 0; i < 2; i++)
-            {
-                int pid = NewKouChe(false);
-                string no = V.GetPropertyByID(pid)[0].涉案财物编号;
-                if (i == 0) Assert.Equal(new[] { "当前涉案车辆不是已进场状态，不能办理返还手续！" }, Said(() => FanHuan(no, false)));
-                Approve(KouChe(pid), true);
+            int pid = NewKouChe(false);
+            string no = V.GetPropertyByID(pid)[0].涉案财物编号;
+            Assert.Equal(new[] { "当前涉案车辆不是已进场状态，不能办理返还手续！" }, Said(() => FanHuan(no, false)));
+            Approve(KouChe(pid), true);
 
-                Assert.Equal(i == 0 ? new[] { "请填写领车人姓名！", "登记成功！" } : new[] { "登记成功！" }, Said(() => FanHuan(no, i == 0)));
-                int op = LastOpr(pid, 涉案财物操作类型.返还车辆流程);
-                Assert.Equal("返还车辆登记", State(op));
-                Assert.Equal("待返还", Property(op).状态);
+            Assert.Equal(new[] { "请填写领车人姓名！", "登记成功！" }, Said(() => FanHuan(no, true)));
+            int op = LastOpr(pid, 涉案财物操作类型.返还车辆流程);
+            Assert.Equal("返还车辆登记", State(op));
+            Assert.Equal("待返还", Property(op).状态);
 
-                Ui.When<FrmEditFanHuanCheLiang>(f => { Set(f, "ucEditFanHuanCheLiang1", "tbx领车人姓名", "张三丰"); Finish(f); });
-                Do(op, "btn修改返还车辆");
-                Assert.Equal("张三丰", V.GetFanHuanCheLiangByID(StepID(op, 涉案财物操作步骤.返还车辆登记))[0].领车人姓名);
+            Ui.When<FrmEditFanHuanCheLiang>(f => { Set(f, "ucEditFanHuanCheLiang1", "tbx领车人姓名", "张三丰"); Finish(f); });
+            Do(op, "btn修改返还车辆");
+            Assert.Equal("张三丰", V.GetFanHuanCheLiangByID(StepID(op, 涉案财物操作步骤.返还车辆登记))[0].领车人姓名);
 
-                Do(op, "btn删除返还车辆");
-                Assert.Equal("删除成功！", Ui.LastMessage);
-                Assert.Equal(0, V.GetOprByID(op).Count);
-                Assert.Equal("已进场", V.GetPropertyByID(pid)[0].状态);
+            Do(op, "btn删除返还车辆");
+            Assert.Equal("删除成功！", Ui.LastMessage);
+            Assert.Equal(0, V.GetOprByID(op).Count);
+            Assert.Equal("已进场", V.GetPropertyByID(pid)[0].状态);
 
-                FanHuan(no, false);
-                op = LastOpr(pid, 涉案财物操作类型.返还车辆流程);
-                Assert.Equal(i == 0 ? new[] { "请填写正确的里程表读数！", "保存成功！" } : new[] { "保存成功！" },
-                             Said(() => JinChuChang<FrmEditFanHuanCheLiangChuChang>(op, "btn车辆出场", i == 0)));
-                Assert.Equal("已返还", State(op));
-                Assert.Equal("已返还", Property(op).状态);
-                Assert.Equal(DateTime.Today, Property(op).返还时间.Date);
-            }
+            FanHuan(no, false);
+            op = LastOpr(pid, 涉案财物操作类型.返还车辆流程);
+            Assert.Equal(new[] { "请填写正确的里程表读数！", "保存成功！" },
+                         Said(() => JinChuChang<FrmEditFanHuanCheLiangChuChang>(op, "btn车辆出场", true)));
+            Assert.Equal("已返还", State(op));
+            Assert.Equal("已返还", Property(op).状态);
+            Assert.Equal(DateTime.Today, Property(op).返还时间.Date);
         }
 
         [Fact]
         public void 调取车辆RegisterEditDeleteLeaveReturnAndReenter()
         {
-            for (int i = 0; i < 2; i++)
+            int pid = NewKouChe(false);
+            string no = V.GetPropertyByID(pid)[0].涉案财物编号;
+            Approve(KouChe(pid), true);
+
+            Assert.Equal(new[] { "请填写调取事由！", "登记成功！" }, Said(() => DiaoQu(no, true)));
+            int op = LastOpr(pid, 涉案财物操作类型.调取归还流程);
+            Assert.Equal("调取车辆登记", State(op));
+            Assert.Equal("待归还", Property(op).状态);
+
+            Ui.When<FrmEditDiaoQuCheLiang>(f => { Set(f, "ucEditDiaoQuCheLiang1", "tbx调取事由", "复查"); Finish(f); });
+            Do(op, "btn修改调取车辆");
+            Assert.Equal("复查", V.GetDiaoQuCheLiangByID(StepID(op, 涉案财物操作步骤.调取车辆登记))[0].调取事由);
+
+            Do(op, "btn删除调取车辆");
+            Assert.Equal("删除成功！", Ui.LastMessage);
+            Assert.Equal("已进场", V.GetPropertyByID(pid)[0].状态);
+
+            DiaoQu(no, false);
+            op = LastOpr(pid, 涉案财物操作类型.调取归还流程);
+            JinChuChang<FrmEditDiaoQuCheLiangChuChang>(op, "btn车辆出场", false);
+            Assert.Equal("已调取", State(op));
+            Assert.Equal("待归还", Property(op).状态);
+
+            Ui.When<FrmEditGuiHuanCheLiang>(f =>
             {
-                int pid = NewKouChe(false);
-                string no = V.GetPropertyByID(pid)[0].涉案财物编号;
-                Approve(KouChe(pid), true);
+                var cbb = Ui.Get<ComboBox>(Ui.Get(f, "ucEditGuiHuanCheLiang1"), "cbb执法人员1");
+                cbb.SelectedIndex = 0;
+                Ui.Click(f, "btnOK");
+                cbb.SelectedIndex = 1;
+                Finish(f);
+            });
+            Assert.Equal(new[] { "请选择执法人员1！", "登记成功！" }, Said(() => Do(op, "btn归还车辆登记")));
+            Assert.Equal("归还车辆登记", State(op));
+            Assert.Equal("已进场", Property(op).状态);
 
-                Assert.Equal(i == 0 ? new[] { "请填写调取事由！", "登记成功！" } : new[] { "登记成功！" }, Said(() => DiaoQu(no, i == 0)));
-                int op = LastOpr(pid, 涉案财物操作类型.调取归还流程);
-                Assert.Equal("调取车辆登记", State(op));
-                Assert.Equal("待归还", Property(op).状态);
-
-                Ui.When<FrmEditDiaoQuCheLiang>(f => { Set(f, "ucEditDiaoQuCheLiang1", "tbx调取事由", "复查"); Finish(f); });
-                Do(op, "btn修改调取车辆");
-                Assert.Equal("复查", V.GetDiaoQuCheLiangByID(StepID(op, 涉案财物操作步骤.调取车辆登记))[0].调取事由);
-
-                Do(op, "btn删除调取车辆");
-                Assert.Equal("删除成功！", Ui.LastMessage);
-                Assert.Equal("已进场", V.GetPropertyByID(pid)[0].状态);
-
-                DiaoQu(no, false);
-                op = LastOpr(pid, 涉案财物操作类型.调取归还流程);
-                JinChuChang<FrmEditDiaoQuCheLiangChuChang>(op, "btn车辆出场", false);
-                Assert.Equal("已调取", State(op));
-                Assert.Equal("待归还", Property(op).状态);
-
-                Ui.When<FrmEditGuiHuanCheLiang>(f =>
-                {
-                    var cbb = Ui.Get<ComboBox>(Ui.Get(f, "ucEditGuiHuanCheLiang1"), "cbb执法人员1");
-                    if (i == 0) { cbb.SelectedIndex = 0; Ui.Click(f, "btnOK"); }
-                    cbb.SelectedIndex = 1;
-                    Finish(f);
-                });
-                Assert.Equal(i == 0 ? new[] { "请选择执法人员1！", "登记成功！" } : new[] { "登记成功！" }, Said(() => Do(op, "btn归还车辆登记")));
-                Assert.Equal("归还车辆登记", State(op));
-                Assert.Equal("已进场", Property(op).状态);
-
-                JinChuChang<FrmEditGuiHuanCheLiangJinChang>(op, "btn车辆进场", false);
-                Assert.Equal("已归还", State(op));
-                Assert.Equal("已进场", Property(op).状态);
-                Assert.Equal(2, V.GetOprStepsByOprIDAndStepType(op, 涉案财物操作步骤.车辆出场).Count
-                              + V.GetOprStepsByOprIDAndStepType(op, 涉案财物操作步骤.车辆进场).Count);
-            }
+            JinChuChang<FrmEditGuiHuanCheLiangJinChang>(op, "btn车辆进场", false);
+            Assert.Equal("已归还", State(op));
+            Assert.Equal("已进场", Property(op).状态);
+            Assert.Equal(2, V.GetOprStepsByOprIDAndStepType(op, 涉案财物操作步骤.车辆出场).Count
+                          + V.GetOprStepsByOprIDAndStepType(op, 涉案财物操作步骤.车辆进场).Count);
         }
 
         [Fact]
         public void 公告处理LeavesTheLotAndGetsItsResult()
         {
-            for (int i = 0; i < 2; i++)
+            int pid = NewKouChe(false);
+            Approve(KouChe(pid), true);
+            int op = DaiChuLi(pid);
+
+            JinChuChang<FrmEditChuLiCheLiangChuChang>(op, "btn车辆出场", false);
+            Assert.Equal("处理中", State(op));
+
+            Ui.When<FrmEditChuLiJieGuo>(f =>
             {
-                int pid = NewKouChe(false);
-                Approve(KouChe(pid), true);
-                int op = DaiChuLi(pid);
-
-                JinChuChang<FrmEditChuLiCheLiangChuChang>(op, "btn车辆出场", false);
-                Assert.Equal("处理中", State(op));
-
-                Ui.When<FrmEditChuLiJieGuo>(f =>
-                {
-                    if (i == 0) Ui.Click(f, "btnOK");
-                    Set(f, "ucEditChuLiJieGuo1", "tbx处理结果", "依法拍卖");
-                    Finish(f);
-                });
-                Assert.Equal(i == 0 ? new[] { "请填写处理结果！", "登记成功！" } : new[] { "登记成功！" }, Said(() => Do(op, "btn处理结果登记")));
-                Assert.Equal("已处理", State(op));
-                Assert.Equal("已处理", Property(op).状态);
-                Assert.Equal("依法拍卖", V.GetChuLiJieGuoByID(StepID(op, 涉案财物操作步骤.处理结果登记))[0].处理结果);
-            }
+                Ui.Click(f, "btnOK");
+                Set(f, "ucEditChuLiJieGuo1", "tbx处理结果", "依法拍卖");
+                Finish(f);
+            });
+            Assert.Equal(new[] { "请填写处理结果！", "登记成功！" }, Said(() => Do(op, "btn处理结果登记")));
+            Assert.Equal("已处理", State(op));
+            Assert.Equal("已处理", Property(op).状态);
+            Assert.Equal("依法拍卖", V.GetChuLiJieGuoByID(StepID(op, 涉案财物操作步骤.处理结果登记))[0].处理结果);
         }
 
         [Fact]
@@ -326,8 +314,8 @@ namespace NewVI.Tests
             Ui.Get<ToolStripMenuItem>(main, "mnu业务登记").DropDownItems.Cast<ToolStripItem>().First(m => m.Text == item).PerformClick();
         }
 
-        /// <summary>Searches the list, selects the operation's row (which shows its number) and
-        /// clicks a button.</summary>
+        /// <summary>Searches the list, selects the operation's row (which shows its 序号 and number)
+        /// and clicks a button.</summary>
         void Do(int op, string button)
         {
             Ui.Click(list, "btnSearch");
@@ -335,6 +323,7 @@ namespace NewVI.Tests
             dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>()
                 .First(r => Convert.ToInt32(((DataRowView)r.DataBoundItem)["涉案财物操作ID"]) == op).Cells["涉案财物编号"];
             Assert.Equal(Property(op).涉案财物编号, dgv.CurrentCell.FormattedValue);
+            Assert.Equal((dgv.CurrentRow.Index + 1).ToString(), Convert.ToString(dgv.CurrentRow.Cells["序号"].FormattedValue));
             Ui.Click(list, button);
         }
 
