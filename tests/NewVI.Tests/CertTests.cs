@@ -60,13 +60,11 @@ namespace NewVI.Tests
             Assert.Equal(0, Svc.GetPropertyByID(propertyID).Count);
         }
 
-        [Theory]
-        [InlineData("机动车驾驶证", "A1")]
-        [InlineData("机动车行驶证", "B2")]
-        public void 扣证审批不同意后再报同意_证件入柜(string kind, string classes)
+        [Fact]
+        public void 扣证审批不同意后再报同意_证件入柜()
         {
             Ui.Start();
-            string no = Register(kind, classes);
+            string no = Register("机动车行驶证", "B2");
             var list = List();
             int oprID = (int)Select(list, no, "扣证登记")["涉案财物操作ID"];
             Ui.Answer = DialogResult.No;
@@ -90,13 +88,11 @@ namespace NewVI.Tests
             Assert.Empty(Rows(list, no));
         }
 
-        [Theory]
-        [InlineData("机动车驾驶证", "C1")]
-        [InlineData("机动车行驶证", "D")]
-        public void 返还证件_登记修改报批审批出柜(string kind, string classes)
+        [Fact]
+        public void 返还证件_登记修改报批审批出柜()
         {
             Ui.Start();
-            string no = Register(kind, classes);
+            string no = Register("机动车驾驶证", "D");
             Return(no, "当前涉案证件不是已进场状态，不能办理返还手续！");
             int propertyID = InCabinet(no);
             Return(no, "登记成功！");

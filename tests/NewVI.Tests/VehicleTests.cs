@@ -295,8 +295,7 @@ namespace NewVI.Tests
                 var c = new ViService.SysAdmin.查询条件DataTable();
                 c.Add查询条件Row("@s > 0", "@s", steps[link.Item3].涉案财物操作步骤ID.ToString());
                 c.Add查询条件Row("@k > 0", "@k", CommonClass._BnsSysAdmin.GetCounter(link.Item2).ToString());
-                c.Add查询条件Row("@p > 0", "@p", pid.ToString());
-                V.GetData(c, "INSERT INTO " + link.Item1 + " (涉案财物操作步骤ID, " + link.Item2 + ", 涉案财物ID) SELECT @s, @k, @p", "FROM DUAL");
+                V.GetData(c, "INSERT INTO " + link.Item1 + " (涉案财物操作步骤ID, " + link.Item2 + ") SELECT @s, @k", "FROM DUAL");
             }
             return o.涉案财物操作ID;
         }
