@@ -9,7 +9,7 @@ DB=${1:-newvi}
 SUDO=; [ "$(id -u)" = 0 ] || SUDO=sudo
 
 missing=
-for p in mono-complete xvfb xauth mariadb-server fonts-wqy-zenhei; do
+for p in mono-complete xvfb xauth mariadb-server fonts-wqy-zenhei xdg-utils; do
   dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"
 done
 if [ -n "$missing" ]; then

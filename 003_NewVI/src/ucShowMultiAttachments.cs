@@ -43,7 +43,9 @@ namespace NewVI
                 Directory.CreateDirectory(strPath);
                 strPath = Path.Combine(strPath, row.文件名);
                 File.WriteAllBytes(strPath, row.文件内容);
-                Process.Start(strPath);
+                //Mono starts no document by itself: xdg-open hands it to the desktop's viewer
+                if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", "\"" + strPath + "\"");
+                else Process.Start(strPath);
             }
             catch (Exception ex)
             {
