@@ -696,7 +696,7 @@ namespace NewVI
             this.btn返还证件审批.ImageTransparentColor = Color.Magenta;
             this.btn返还证件审批.Name = "btn返还证件审批";
             this.btn返还证件审批.Size = new Size(142, 36);
-            this.btn返还证件审批.Text = "返还车辆审批";
+            this.btn返还证件审批.Text = "返还证件审批";
             this.btn返还证件审批.Visible = false;
             this.btn返还证件审批.Click += new EventHandler(this.btn返还证件审批_Click);
             this.btn证件入柜.Image = Properties.Resources.Import;
