@@ -380,7 +380,8 @@ namespace NewVI
             // RowIndex is negative for the header row, and then there is nothing to inspect.
             if (e.RowIndex >= 0)
             {
-                DataRowView dataBoundItem = (DataRowView)this.dgvList.Rows[e.RowIndex].DataBoundItem;
+                DataRowView dataBoundItem = this.dgvList.Rows[e.RowIndex].DataBoundItem as DataRowView;
+                if (dataBoundItem == null) return;   // a row just removed; RowEnter follows for the row that stays
                 // The status text must parse as an operation-status enum name. Text that does not
                 // parse gets an error message.
                 if (Enum.TryParse(dataBoundItem["操作状态"].ToString(), out _cps))

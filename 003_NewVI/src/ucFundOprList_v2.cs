@@ -85,7 +85,8 @@ namespace NewVI
             // A negative RowIndex means a header row, which has no bound item.
             if (e.RowIndex < 0)
                 return;
-            DataRowView drv = (DataRowView)dgvList.Rows[e.RowIndex].DataBoundItem;
+            DataRowView drv = dgvList.Rows[e.RowIndex].DataBoundItem as DataRowView;
+            if (drv == null) return;   // a row just removed; RowEnter follows for the row that stays
             涉案财物操作状态 iStatus;
             // 操作状态 holds the enum member name as text.
             if (!Enum.TryParse<涉案财物操作状态>(drv["操作状态"].ToString(), out iStatus))

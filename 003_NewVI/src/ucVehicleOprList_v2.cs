@@ -101,7 +101,8 @@ namespace NewVI
             // A negative index means the header row, which has no bound data.
             if (e.RowIndex < 0) return;
 
-            DataRowView dr = (DataRowView)dgvList.Rows[e.RowIndex].DataBoundItem;
+            DataRowView dr = dgvList.Rows[e.RowIndex].DataBoundItem as DataRowView;
+            if (dr == null) return;   // a row just removed; RowEnter follows for the row that stays
 
             var _vehicleState = ViService.涉案财物操作状态.扣车登记;
             //错误操作，需要报告系统管理员

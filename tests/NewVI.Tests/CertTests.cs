@@ -160,6 +160,23 @@ namespace NewVI.Tests
             edit.Close();
         }
 
+        [Fact]
+        public void 报领导审批移走的行下面还有一行()
+        {
+            Ui.Start();
+            string no = Register("机动车驾驶证", "C1"), below = Register("机动车驾驶证", "C1");
+            var list = List();
+            var dgv = Ui.Get<DataGridView>(list, "dgvList");
+            var rows = Rows(list, "");
+            int i = rows.FindIndex(r => (string)r["涉案财物编号"] == no);
+            Assert.Equal(below, rows[i + 1]["涉案财物编号"]);
+            dgv.CurrentCell = dgv.Rows[i].Cells[0];
+            Ui.Click(list, "btn扣证报领导审批");
+            Assert.Equal("成功报送领导，请耐心等待领导审批结果！", Ui.LastMessage);
+            Assert.Equal(rows.Count - 1, dgv.Rows.Count);
+            Assert.DoesNotContain(dgv.Rows.Cast<DataGridViewRow>(), r => r.DataBoundItem == null || (string)((DataRowView)r.DataBoundItem)["涉案财物编号"] == no);
+        }
+
         // 业务登记 > 扣证登记 in the main window: first without 驾驶证号, then complete. Returns the 涉案财物编号.
         static string Register(string kind, string classes)
         {

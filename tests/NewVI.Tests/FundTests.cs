@@ -153,10 +153,12 @@ namespace NewVI.Tests
             Ui.Start();
             string purpose = NewPurpose();
             int oprID = Register(800, purpose);
+            int below = Register(900, purpose);   // the row below, which the grid enters when the first leaves
             ucFundOprList_v2 list = List();
             Select(list, purpose, oprID);
             Press(list, "btn资金登记报领导审批");
             Assert.Equal("成功报送领导，请耐心等待领导审批结果！", Ui.LastMessage);
+            Assert.Equal(below, (int)((DataRowView)Assert.Single(Ui.Get<DataGridView>(list, "dgvList").Rows.Cast<DataGridViewRow>()).DataBoundItem)["涉案财物操作ID"]);
             Select(list, purpose, oprID);
             Approve(list, false, "金额有误");
             Assert.Equal(new[] { "请在备注栏里填写审批未通过的原因！", "保存成功！" }, LastTwo());
@@ -184,7 +186,7 @@ namespace NewVI.Tests
             Assert.Equal(涉案财物状态.已进场.ToString(), Property(oprID).状态);
             int stepID = Vi.GetOprStepsByOprIDAndStepType(oprID, 涉案财物操作步骤.资金入柜)[0].涉案财物操作步骤ID;
             Assert.Equal("B-07", Vi.GetZiJinJinChuGuiByID(stepID)[0].柜内编号);
-            Assert.Equal(0, Search(list, purpose).Rows.Count);
+            Assert.Equal(1, Search(list, purpose).Rows.Count);
             list.FindForm().Close();
         }
 

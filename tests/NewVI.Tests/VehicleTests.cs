@@ -50,8 +50,11 @@ namespace NewVI.Tests
             Do(op, "btn删除扣车登记");
             Assert.Equal("若要删除扣车登记信息，请联系单位管理员！", Ui.LastMessage);
             Ui.Start();
+            NewKouChe(false);   // a row below the one removed, which the grid then enters
             Do(op, "btn删除扣车登记");
             Assert.Equal("删除成功！", Ui.LastMessage);
+            Assert.DoesNotContain(Ui.Get<DataGridView>(list, "dgvList").Rows.Cast<DataGridViewRow>(),
+                                  r => r.DataBoundItem == null || Convert.ToInt32(((DataRowView)r.DataBoundItem)["涉案财物操作ID"]) == op);
             Assert.Equal(0, V.GetOprByID(op).Count);
             Assert.Equal(0, V.GetPropertyByID(pid).Count);
         }
