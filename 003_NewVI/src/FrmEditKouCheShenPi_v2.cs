@@ -308,7 +308,7 @@ namespace NewVI
 
                 // The approval is saved separately, after the main data. If it fails, the
                 // detention data and attachments stay saved and the form stays open.
-                r = CommonClass._BnsVIData.SaveKouCheShenPi(iOprID, this.radioButton1.Checked == true ? NewVI.ViService.审批结论.通过 : NewVI.ViService.审批结论.不通过, tbx备注.Text,this.dtp审批日期.Value );
+                r = CommonClass._BnsVIData.SaveKouCheShenPi(dt涉案财物操作[0].涉案财物操作ID, this.radioButton1.Checked == true ? NewVI.ViService.审批结论.通过 : NewVI.ViService.审批结论.不通过, tbx备注.Text,this.dtp审批日期.Value );
                 if (r != "OK")
                 {
                     System.Windows.Forms.MessageBox.Show("无法保存审批意见！错误信息为：【" + r + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
