@@ -242,6 +242,7 @@ namespace NewVI
             string msg = CommonClass._BnsEnforcement.SaveEnforce003((道路交通安全违法行为处理通知书DataTable)dt道路交通安全违法行为处理通知书.GetChanges());
             if (msg != "OK")
             {
+                dt道路交通安全违法行为处理通知书.RejectChanges();
                 MessageBox.Show("删除失败！错误原因：" + msg, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using NewVI.EnforcementService;
@@ -104,6 +105,11 @@ namespace NewVI.Tests
             Assert.Equal(2, Search(list, "", "西大街" + tag, "").Count);
 
             Ui.Answer = DialogResult.Yes;
+            // a delete the server refuses leaves the row in the list
+            SelectRow(list, 0);
+            Refused("道路交通安全违法行为处理通知书", () => Ui.Click(list, "btnDelete"));
+            Assert.Equal("删除失败！错误原因：refused", Ui.LastMessage);
+            Assert.Equal(2, Ui.Get<DataGridView>(list, "dgvList").Rows.Count);
             foreach (string plate in new[] { "陕A" + tag, "陕B" + tag })
             {
                 Search(list, plate, "", "");
@@ -176,14 +182,15 @@ namespace NewVI.Tests
                         Ui.Get<CheckedListBox>(uc, "clb准驾车型").SetItemChecked(5, true);
                         Ui.Get<NumericUpDown>(uc, "nud记分").Value = 3;
                         Ui.Click(f, "btnOK");
+                        // the first time a correction, the second time a save again: still one document
                         Ui.Get<TextBox>(uc, "tbx罚款金额").Text = "200";
-                        if (i == 0) Ui.Click(f, "btnOK");
+                        Ui.Click(f, "btnOK");
                         dr = f.dr;
                         f.Close();
                     });
                     ClickMenu(main, "简易程序处罚决定书");
                 });
-                Assert.Equal(i == 0 ? new[] { "请填写正确的罚款金额！", "登记成功！" } : new[] { "登记成功！" }, said);
+                Assert.Equal(new[] { i == 0 ? "请填写正确的罚款金额！" : "登记成功！", "登记成功！" }, said);
 
                 DataRow saved = Saved("公安交通管理简易程序处罚决定书", plate).Rows.Cast<DataRow>().Single();
                 Assert.Equal("True$90$$$False$$$$False$$$$False$$$", saved["处罚依据"]);
@@ -269,6 +276,28 @@ namespace NewVI.Tests
             var conditions = new ViService.SysAdmin.查询条件DataTable();
             conditions.Add查询条件Row("车辆牌号 = @车辆牌号", "@车辆牌号", plate);
             return CommonClass._BnsVIData.GetData(conditions, "SELECT *", "FROM " + table);
+        }
+
+        /// <summary>
+        /// Runs act while the test database refuses deletes from table, so the server answers them
+        /// with an error.
+        /// </summary>
+        static void Refused(string table, Action act)
+        {
+            Sql("CREATE TRIGGER refuse BEFORE DELETE ON `" + table + "` FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'refused'");
+            try { act(); }
+            finally { Sql("DROP TRIGGER refuse"); }
+        }
+
+        static void Sql(string sql)
+        {
+            var info = new ProcessStartInfo("mysql", "--default-character-set=utf8mb4 -unewvi -pnewvi -h127.0.0.1 newvi_test -e \"" + sql + "\"")
+                { UseShellExecute = false };
+            using (Process p = Process.Start(info))
+            {
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+            }
         }
 
         static List<string> Said(Action act)
