@@ -202,10 +202,10 @@ namespace NewVI
 
                 //保存数据
                 sMsg = CommonClass._BnsVIData.SaveChuLiJieGuo(dt涉案财物, dt涉案财物操作, dt涉案财物操作步骤, dt处理结果);
-                // After a failed save the rows keep their in-memory changes, including status 已处理.
-                // A repeat click then stops at the 处理中 check.
+                // A failed save puts the operation back to 处理中, so that 确认 can be pressed again.
                 if (sMsg != "OK")
                 {
+                    dt涉案财物操作.RejectChanges();
                     MessageBox.Show("无法保存处理结果数据！错误信息为：【" + sMsg + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }

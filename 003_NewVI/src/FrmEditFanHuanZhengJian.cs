@@ -230,6 +230,7 @@ namespace NewVI
 
                 if (str != "OK")
                 {
+                    dt涉案财物.RejectChanges();
                     MessageBox.Show("无法保存返还证件数据！错误信息为：【" + str + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }

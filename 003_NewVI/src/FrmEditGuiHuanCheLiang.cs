@@ -197,6 +197,7 @@ namespace NewVI
                     );
                 if (s_消息 != "OK")
                 {
+                    dt涉案财物操作.RejectChanges();
                     MessageBox.Show("无法保存归还车辆数据！错误信息为：【" + s_消息 + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }

@@ -229,9 +229,11 @@ namespace NewVI
                 }
                 sResult = CommonClass._BnsVIData.SaveZiJinLingQu(
                     dt涉案财物, dt涉案财物操作, dt涉案财物操作步骤, dt资金领取);
-                // On failure the rows stay Added, so the next click draws new counter IDs.
+                // On failure the rows stay Added, so the next click draws new counter IDs; the
+                // property gets its stored state back, so that the check above lets it through.
                 if (sResult != "OK")
                 {
+                    dt涉案财物.RejectChanges();
                     MessageBox.Show("无法保存资金领取数据！错误信息为：【" + sResult + "】",
                         "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
