@@ -320,6 +320,7 @@ namespace NewVI
             #region 打印涉案财物标签
             string[] strPrintData;
             strPrintData = BuildPrintData2(dt涉案财物操作[0].涉案财物ID);
+            if (Array.TrueForAll(strPrintData, s => s == null)) return; // all null: the builder has said what is missing
             CommonClass.PrintWord("014_涉案财物标签.docx", strPrintData);
             #endregion
         }

@@ -314,6 +314,7 @@ namespace NewVI
         {
             // This reads by operation ID, so it only finds data once the case has been saved.
             string[] arrPrinData = FrmEditKouZhengDengJi.BuildPrintData(this.dt涉案财物操作[0].涉案财物操作ID);
+            if (Array.TrueForAll(arrPrinData, s => s == null)) return; // all null: the builder has said what is missing
             CommonClass.PrintWord("004_强制措施凭证.docx", arrPrinData);
         }
 
@@ -323,6 +324,7 @@ namespace NewVI
         private void btn打印涉案财物标签_Click(object sender, EventArgs e)
         {
             string[] arrPrinData = FrmEditKouZhengDengJi.BuildPrintData2(this.dt涉案财物操作[0].涉案财物ID);
+            if (Array.TrueForAll(arrPrinData, s => s == null)) return; // all null: the builder has said what is missing
             CommonClass.PrintWord("014_涉案财物标签.docx", arrPrinData);
         }
 

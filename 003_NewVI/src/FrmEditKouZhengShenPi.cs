@@ -145,6 +145,7 @@ namespace NewVI
         private void btnPrint_Click(object sender, EventArgs e)
         {
             string[] params_rtf = BuildPrintData(iOprID);
+            if (Array.TrueForAll(params_rtf, s => s == null)) return; // all null: the builder has said what is missing
             CommonClass.PrintExcel("002_行政强制措施审批表.xlsx", params_rtf);
         }
 
