@@ -4,5 +4,5 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 scripts/setup.sh newvi
-cd 003_NewVI/bin/Debug/net48
+cd NewVI/bin/Debug/net48
 MONO_IOMAP=all exec mono NewVI.exe

@@ -1,5 +1,5 @@
 // The stand-in for the real server: EnforcementService.asmx (the traffic-enforcement documents).
-// Names are those of the client proxy 003_NewVI/src/EnforcementService.
+// Names are those of the client proxy NewVI/EnforcementService.
 using System.ServiceModel;
 using NewVI.EnforcementService;
 

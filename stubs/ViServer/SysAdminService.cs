@@ -1,5 +1,5 @@
 // The stand-in for the real server: SysAdminService.asmx (counters, attachments and the pictures
-// printed on documents). Names are those of the client proxy 003_NewVI/src/SysAdminService.
+// printed on documents). Names are those of the client proxy NewVI/SysAdminService.
 using System.ServiceModel;
 using NewVI.SysAdminService;
 using QRCoder;

@@ -1,5 +1,5 @@
 // The stand-in for the real server: ViService.asmx. Operation and parameter names are those of
-// the client proxy (003_NewVI/src/ViService/ViService.cs), as they are the XML names on the wire.
+// the client proxy (NewVI/ViService/ViService.cs), as they are the XML names on the wire.
 using System.Data;
 using System.ServiceModel;
 using NewVI.ViService;
