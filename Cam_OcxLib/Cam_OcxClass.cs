@@ -166,7 +166,7 @@ namespace Cam_OcxLib
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(32)]
-        public virtual extern int CaptureToBinary(nint lpBuf, int Width, int Height);
+        public virtual extern int CaptureToBinary(global::System.IntPtr lpBuf, int Width, int Height);
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(33)]
         public virtual extern int SetImageColorMode(int ColorMode);

@@ -29,7 +29,7 @@ namespace Cam_OcxLib
 			// A failing HRESULT surfaces as an exception here, leaving the connection point null
 			// and the list uncreated, so the add call fails.
 			m_ConnectionPointContainer.FindConnectionPoint ( ref tmpGuid , out tempConnectionPoint ) ;
-			m_ConnectionPoint = ( IConnectionPoint ) tempConnectionPoint ;
+			m_ConnectionPoint = tempConnectionPoint ;
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -26,23 +26,23 @@ namespace Cam_OcxLib {
       m_MouseUpDelegate = null;
     }
     
-    public void MouseDown(short a, short b, int c, int d) {
+    public void MouseDown(short Button, short Shift, int x, int y) {
       // With no handler assigned, the event is dropped silently, so the control can raise it
       // before anything subscribes.
       if ((m_MouseDownDelegate != null)) {
-        m_MouseDownDelegate(a, b, c, d);
+        m_MouseDownDelegate(Button, Shift, x, y);
       }
     }
     
-    public void MouseMove(short a, short b, int c, int d) {
+    public void MouseMove(short Button, short Shift, int x, int y) {
       if ((m_MouseMoveDelegate != null)) {
-        m_MouseMoveDelegate(a, b, c, d);
+        m_MouseMoveDelegate(Button, Shift, x, y);
       }
     }
     
-    public void MouseUp(short a, short b, int c, int d) {
+    public void MouseUp(short Button, short Shift, int x, int y) {
       if ((m_MouseUpDelegate != null)) {
-        m_MouseUpDelegate(a, b, c, d);
+        m_MouseUpDelegate(Button, Shift, x, y);
       }
     }
   }
