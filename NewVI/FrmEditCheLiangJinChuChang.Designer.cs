@@ -112,7 +112,7 @@ namespace NewVI
             this.Name = "FrmEditCheLiangJinChuChang";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "涉案车辆进出场登记";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditCheLiangJinChuChang_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

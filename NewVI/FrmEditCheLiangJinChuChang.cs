@@ -47,7 +47,7 @@ namespace NewVI
             return CommonClass._BnsVIData.GetOprStepsByOprIDAndStepType(iOprID, enumStepName)[0].涉案财物操作步骤ID;
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditCheLiangJinChuChang_Load(object sender, EventArgs e)
         {
             ucShowVehicle1.InitControls();
             ucShowMultiAttachments1.InitControls();

@@ -110,7 +110,7 @@ namespace NewVI
             this.ucEditChuLiJieGuo1.Size = new System.Drawing.Size(1006, 60);
             this.ucEditChuLiJieGuo1.TabIndex = 9;
             // 
-            // FrmNewChuLiJieGuo
+            // FrmEditChuLiJieGuo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(10F, 21F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -125,10 +125,10 @@ namespace NewVI
             this.Margin = new System.Windows.Forms.Padding(5);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "FrmNewChuLiJieGuo";
+            this.Name = "FrmEditChuLiJieGuo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "涉案车辆处理结果登记";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditChuLiJieGuo_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

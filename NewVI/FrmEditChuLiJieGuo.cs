@@ -37,7 +37,7 @@ namespace NewVI
         /// <summary>
         /// 窗体初始化
         /// </summary>
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditChuLiJieGuo_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

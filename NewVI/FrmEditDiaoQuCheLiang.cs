@@ -35,7 +35,7 @@ namespace NewVI
 
         #region 加载
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditDiaoQuCheLiang_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

@@ -17,7 +17,7 @@ namespace NewVI
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditEnforce002_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

@@ -25,7 +25,7 @@ namespace NewVI
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditFanHuanCheLiang_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

@@ -37,7 +37,7 @@ namespace NewVI
         /// <summary>
         /// Controls must be initialized before ShowData fills them.
         /// </summary>
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditFanHuanZhengJian_Load(object sender, EventArgs e)
         {
             InitControls();                                     //界面控件初始化
             ShowData();                                         //显示数据
@@ -373,7 +373,7 @@ namespace NewVI
             this.Name = "FrmEditFanHuanZhengJian";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "涉案证件返还登记";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditFanHuanZhengJian_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -157,7 +157,7 @@ namespace NewVI
             this.Name = "FrmEditFanHuanZhengJianChuGui";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "涉案证件出柜登记";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditFanHuanZhengJianChuGui_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

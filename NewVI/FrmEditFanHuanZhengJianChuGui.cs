@@ -19,7 +19,7 @@ namespace NewVI
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditFanHuanZhengJianChuGui_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

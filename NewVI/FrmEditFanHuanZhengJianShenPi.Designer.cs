@@ -210,7 +210,7 @@ namespace NewVI
             this.Name = "FrmEditFanHuanZhengJianShenPi";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "返还证件审批";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditFanHuanZhengJianShenPi_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

@@ -26,7 +26,7 @@ namespace NewVI
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditFanHuanZhengJianShenPi_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

@@ -32,7 +32,7 @@ namespace NewVI
 
         #region 加载
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditGuiHuanCheLiang_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

@@ -27,7 +27,7 @@ namespace NewVI
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditKouCheDengJi_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

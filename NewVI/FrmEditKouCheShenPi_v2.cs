@@ -42,7 +42,7 @@ namespace NewVI
         /// InitControls runs before ShowData so the child controls are set up before they receive
         /// data.
         /// </summary>
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditKouCheShenPi_v2_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();
@@ -535,7 +535,7 @@ namespace NewVI
             this.Name = "FrmEditKouCheShenPi_v2";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "涉案车辆登记";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditKouCheShenPi_v2_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

@@ -143,7 +143,7 @@ namespace NewVI
             this.Name = "FrmEditKouYaZhengJianRuGui";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "涉案证件入柜登记";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditKouYaZhengJianRuGui_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);

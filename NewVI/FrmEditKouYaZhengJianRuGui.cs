@@ -22,7 +22,7 @@ namespace NewVI
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditKouYaZhengJianRuGui_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

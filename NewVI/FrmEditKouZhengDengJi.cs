@@ -32,7 +32,7 @@ namespace NewVI
         /// <summary>
         /// Controls get their structure before any data is shown in them.
         /// </summary>
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditKouZhengDengJi_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

@@ -54,7 +54,7 @@ namespace NewVI
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditKouZhengShenPi_Load(object sender, EventArgs e)
         {
             // The child controls are initialised before any data is pushed into them.
             InitControls();
@@ -509,7 +509,7 @@ namespace NewVI
             this.Name = "FrmEditKouZhengShenPi";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "扣证审批";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditKouZhengShenPi_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

@@ -27,7 +27,7 @@ namespace NewVI
         private ViService.VIData.涉案财物操作步骤DataTable dt涉案财物操作步骤;
         private ViService.VIData.资金登记DataTable dt资金登记;
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditZiJinDengJi_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

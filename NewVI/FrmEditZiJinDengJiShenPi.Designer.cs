@@ -196,7 +196,7 @@ namespace NewVI
             this.Name = "FrmEditZiJinDengJiShenPi";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "资金登记审批";
-            this.Load += new System.EventHandler(this.FrmVehicleFirstIn_Load);
+            this.Load += new System.EventHandler(this.FrmEditZiJinDengJiShenPi_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox2.ResumeLayout(false);

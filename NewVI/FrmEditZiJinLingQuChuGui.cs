@@ -21,7 +21,7 @@ namespace NewVI
             InitializeComponent();
         }
 
-        private void FrmVehicleFirstIn_Load(object sender, EventArgs e)
+        private void FrmEditZiJinLingQuChuGui_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

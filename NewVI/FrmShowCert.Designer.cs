@@ -52,7 +52,7 @@ namespace NewVI
             this.Name = "FrmShowCert";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "涉案证件详情";
-            this.Load += new System.EventHandler(this.FrmVehicleIn_Load);
+            this.Load += new System.EventHandler(this.FrmShowCert_Load);
             this.ResumeLayout(false);
         }
 

@@ -52,7 +52,7 @@ namespace NewVI
             this.Name = "FrmShowFund";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "涉案资金详情";
-            this.Load += new System.EventHandler(this.FrmVehicleIn_Load);
+            this.Load += new System.EventHandler(this.FrmShowFund_Load);
             this.ResumeLayout(false);
         }
 

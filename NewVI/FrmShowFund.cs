@@ -20,7 +20,7 @@ namespace NewVI
         /// </summary>
         public int iPropertyID;
 
-        private void FrmVehicleIn_Load(object sender, EventArgs e)
+        private void FrmShowFund_Load(object sender, EventArgs e)
         {
             InitControls();
             ShowData();

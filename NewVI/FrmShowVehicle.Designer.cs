@@ -52,7 +52,7 @@ namespace NewVI
             this.Name = "FrmShowVehicle";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "涉案车辆详情";
-            this.Load += new System.EventHandler(this.FrmVehicleIn_Load);
+            this.Load += new System.EventHandler(this.FrmShowVehicle_Load);
             this.ResumeLayout(false);
         }
 
