@@ -105,8 +105,7 @@ namespace NewVI
         {
             // The array has one slot per template field, 27 in all (indices 0 to 26). The order
             // must match the template.
-            int num = 27;
-            string[] strPrintData = new string[num];
+            string[] strPrintData = new string[27];
             strPrintData[0] = dr.执法机关;
             strPrintData[1] = dr.文书编号;
             // Values are padded with full-width spaces (U+3000) to a fixed width on the form.

@@ -106,8 +106,7 @@ namespace NewVI
         {
             // The array has one slot per template field, 52 in all (indices 0 to 51). The trailing
             // numbers are the 1-based slot positions, so the order must match the template.
-            int num = 52;
-            string[] strPrintData = new string[num];
+            string[] strPrintData = new string[52];
             strPrintData[0] = dr.执法机关;//1
 
             strPrintData[1] = dr.文书编号;//2

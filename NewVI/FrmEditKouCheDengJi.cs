@@ -334,8 +334,7 @@ namespace NewVI
             #region 打印涉案财物标签
             // 19 cells are 7 primary fields (0–6), 5 copies for older templates (7–11) and 7 more
             // copies (12–18). A template field index must match this layout.
-            int iDataCell = 19;
-            string[] strPrintData = new string[iDataCell];
+            string[] strPrintData = new string[19];
 
             VIData.涉案财物DataTable dt涉案财物 = CommonClass._BnsVIData.GetPropertyByID(iPropertyID);
             if (dt涉案财物.Count == 0)

@@ -334,11 +334,10 @@ namespace NewVI
         public static string[] BuildPrintData(int iOprID)
         {
             // 注释文档的行号，不能多字符，不能以空行/空格行结尾
-            int iArrayCount = 54;
 
             // Each index is a fixed slot in the voucher template, 0 to 53. When data is missing,
             // the array still has full length with unfilled slots left null.
-            string[] arrPrintData = new string[iArrayCount];
+            string[] arrPrintData = new string[54];
 
             #region 检查数据
             // 操作步骤
@@ -499,10 +498,9 @@ namespace NewVI
         public static string[] BuildPrintData2(int iPropertyID)
         {
             // 注释文档的行号，不能多字符，不能以空行/空格行结尾
-            int iArrayCount = 19;
 
             // This label template has 19 slots.
-            string[] arrPrintData = new string[iArrayCount];
+            string[] arrPrintData = new string[19];
 
             #region 检查数据
             // 财物
