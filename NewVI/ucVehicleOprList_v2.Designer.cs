@@ -27,7 +27,7 @@ namespace NewVI
             this.label7 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.lbl课程 = new System.Windows.Forms.Label();
+            this.lbl发动机号 = new System.Windows.Forms.Label();
             this.tbx发动机号 = new Common.baseTextBox();
             this.tbx车架号 = new Common.baseTextBox();
             this.cbb办案民警姓名 = new NewVI.SelfDefinedOptions();
@@ -116,7 +116,7 @@ namespace NewVI
             this.tableLayoutPanel1.Controls.Add(this.label7, 2, 3);
             this.tableLayoutPanel1.Controls.Add(this.label6, 0, 3);
             this.tableLayoutPanel1.Controls.Add(this.label5, 2, 2);
-            this.tableLayoutPanel1.Controls.Add(this.lbl课程, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.lbl发动机号, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx发动机号, 1, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx车架号, 3, 1);
             this.tableLayoutPanel1.Controls.Add(this.cbb办案民警姓名, 3, 2);
@@ -186,16 +186,16 @@ namespace NewVI
             this.label5.Text = "办案民警：";
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // lbl课程
+            // lbl发动机号
             // 
-            this.lbl课程.AutoSize = true;
-            this.lbl课程.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl课程.Location = new System.Drawing.Point(3, 33);
-            this.lbl课程.Name = "lbl课程";
-            this.lbl课程.Size = new System.Drawing.Size(108, 33);
-            this.lbl课程.TabIndex = 0;
-            this.lbl课程.Text = "发动机号：";
-            this.lbl课程.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbl发动机号.AutoSize = true;
+            this.lbl发动机号.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl发动机号.Location = new System.Drawing.Point(3, 33);
+            this.lbl发动机号.Name = "lbl发动机号";
+            this.lbl发动机号.Size = new System.Drawing.Size(108, 33);
+            this.lbl发动机号.TabIndex = 0;
+            this.lbl发动机号.Text = "发动机号：";
+            this.lbl发动机号.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tbx发动机号
             // 
@@ -665,7 +665,7 @@ namespace NewVI
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.DataGridView dgvList;
         private Common.baseTextBox tbx发动机号;
-        private System.Windows.Forms.Label lbl课程;
+        private System.Windows.Forms.Label lbl发动机号;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton btnView;
         private System.Windows.Forms.Label label2;
