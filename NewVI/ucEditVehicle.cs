@@ -48,9 +48,9 @@ public void ShowData(ViService.VIData.涉案财物DataTable dt涉案财物, ViSe
 {
 if (dt涉案财物.Count > 0)
 {
-VIData.部门Row regionRow = CommonClass._currentOrganDeparts.FindBy部门ID(dt涉案财物[0].部门ID);
-if (regionRow != null)
-lbl办案部门.Text = regionRow.部门名称;
+VIData.部门Row departRow = CommonClass._currentOrganDeparts.FindBy部门ID(dt涉案财物[0].部门ID);
+if (departRow != null)
+lbl办案部门.Text = departRow.部门名称;
 
 lbl涉案财物类别.Text = dt涉案财物[0].涉案财物类别;
 lbl涉案财物编号.Text = dt涉案财物[0].涉案财物编号;

@@ -17,8 +17,8 @@ namespace NewVI
         {
             if (dt涉案财物.Count == 0) return;
 
-            VIData.部门Row regionRow = CommonClass._currentOrganDeparts.FindBy部门ID(dt涉案财物[0].部门ID);
-            lbl办案部门.Text = regionRow == null ? "" : regionRow.部门名称;
+            VIData.部门Row departRow = CommonClass._currentOrganDeparts.FindBy部门ID(dt涉案财物[0].部门ID);
+            lbl办案部门.Text = departRow == null ? "" : departRow.部门名称;
             lbl涉案财物类别.Text = dt涉案财物[0].涉案财物类别;
             lbl涉案财物编号.Text = dt涉案财物[0].涉案财物编号;
             lbl状态.Text = dt涉案财物[0].状态 + " " + dt涉案财物[0].状态时间.ToString("yyyy-MM-dd HH:mm");
