@@ -29,7 +29,7 @@ namespace NewVI
         private GroupBox groupBox2;
         private DataGridView dgvList;
         private baseTextBox tbx驾驶证号;
-        private Label lbl课程;
+        private Label lbl驾驶证号;
         private ToolStrip toolStrip1;
         private ToolStripButton btnView;
         private Label label3;
@@ -82,20 +82,20 @@ namespace NewVI
                 }
                 // MultiSelect is off, so SelectedRows holds at most one row, and Count was checked
                 // above.
-                DataRowView currentDataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
-                string str = CommonClass._BnsVIData.SaveFanHuanZhengJianBaoLingDaoShenPi(Convert.ToInt32(currentDataBoundItem["涉案财物操作ID"]));
-                if (str != "OK")
+                DataRowView drv = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                string strRet = CommonClass._BnsVIData.SaveFanHuanZhengJianBaoLingDaoShenPi(Convert.ToInt32(drv["涉案财物操作ID"]));
+                if (strRet != "OK")
                 {
-                    MessageBox.Show("无法报领导审批！错误信息为：【" + str + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("无法报领导审批！错误信息为：【" + strRet + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {
                     // The operation has already been submitted on the server, so it is no longer
                     // pending here. AcceptChanges removes the Deleted row from the table outright,
                     // and `dt` is never written back.
-                    currentDataBoundItem.Delete();
+                    drv.Delete();
                     this.dt.AcceptChanges();
-                    MessageBox.Show("成功报送领导，请耐心等待领导审批结果！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("成功报送领导，请耐心等待领导审批结果！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
@@ -108,14 +108,14 @@ namespace NewVI
             }
             else
             {
-                DataRowView currentDataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
-                FrmEditFanHuanZhengJianShenPi pi = new FrmEditFanHuanZhengJianShenPi();
-                pi.iOprID = Convert.ToInt32(currentDataBoundItem["涉案财物操作ID"]);
+                DataRowView drv = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                FrmEditFanHuanZhengJianShenPi frm = new FrmEditFanHuanZhengJianShenPi();
+                frm.iOprID = Convert.ToInt32(drv["涉案财物操作ID"]);
                 // The row is removed only when the dialog returns OK. On cancel it stays as it
                 // was.
-                if (pi.ShowDialog() == DialogResult.OK)
+                if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    currentDataBoundItem.Delete();
+                    drv.Delete();
                     this.dt.AcceptChanges();
                 }
             }
@@ -133,17 +133,17 @@ namespace NewVI
                 {
                     return;
                 }
-                DataRowView currentDataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
-                string str = CommonClass._BnsVIData.SaveKouZhengBaoLingDaoShenPi(Convert.ToInt32(currentDataBoundItem["涉案财物操作ID"]));
-                if (str != "OK")
+                DataRowView drv = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                string strRet = CommonClass._BnsVIData.SaveKouZhengBaoLingDaoShenPi(Convert.ToInt32(drv["涉案财物操作ID"]));
+                if (strRet != "OK")
                 {
-                    MessageBox.Show("无法报领导审批！错误信息为：【" + str + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("无法报领导审批！错误信息为：【" + strRet + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {
-                    currentDataBoundItem.Delete();
+                    drv.Delete();
                     this.dt.AcceptChanges();
-                    MessageBox.Show("成功报送领导，请耐心等待领导审批结果！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("成功报送领导，请耐心等待领导审批结果！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
@@ -156,10 +156,10 @@ namespace NewVI
             }
             else
             {
-                DataRowView currentDataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
-                FrmEditKouZhengShenPi pi = new FrmEditKouZhengShenPi();
-                pi.iOprID = Convert.ToInt32(currentDataBoundItem["涉案财物操作ID"]);
-                pi.ShowDialog();
+                DataRowView drv = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                FrmEditKouZhengShenPi frm = new FrmEditKouZhengShenPi();
+                frm.iOprID = Convert.ToInt32(drv["涉案财物操作ID"]);
+                frm.ShowDialog();
                 // The whole list is re-queried whatever the dialog returns, so a status change
                 // made inside the dialog shows up either way.
                 this.btnSearch_Click(null, null);
@@ -174,16 +174,16 @@ namespace NewVI
             }
             else
             {
-                DataRowView currentDataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
-                FrmEditFanHuanZhengJian jian = new FrmEditFanHuanZhengJian();
-                jian.iOprID = Convert.ToInt32(currentDataBoundItem["涉案财物操作ID"]);
-                jian.iPropertyID = -1;
+                DataRowView drv = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                FrmEditFanHuanZhengJian frm = new FrmEditFanHuanZhengJian();
+                frm.iOprID = Convert.ToInt32(drv["涉案财物操作ID"]);
+                frm.iPropertyID = -1;
                 // After an edit, only this operation is re-fetched. Merge then overwrites the
                 // matching keyed row in place.
-                if (jian.ShowDialog() == DialogResult.OK)
+                if (frm.ShowDialog() == DialogResult.OK)
                 {
                     ViService.SysAdmin.查询条件DataTable _query = new ViService.SysAdmin.查询条件DataTable();
-                    _query.Add查询条件Row("O.涉案财物操作ID = @涉案财物操作ID", "涉案财物操作ID", jian.iOprID.ToString());
+                    _query.Add查询条件Row("O.涉案财物操作ID = @涉案财物操作ID", "涉案财物操作ID", frm.iOprID.ToString());
                     this.dt.Merge(CommonClass._BnsVIData.GetData(_query, this.strSelect, this.strFrom));
                 }
             }
@@ -195,11 +195,11 @@ namespace NewVI
             // contact-an-administrator message even when no row is selected.
             if (CommonClass.CurrentLoginUser.用户类别 != ViService.用户类别.管理员.ToString())
             {
-                MessageBox.Show("若要删除返还证件登记信息，请联系单位管理员！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("若要删除返还证件登记信息，请联系单位管理员！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else if (this.dgvList.SelectedRows.Count == 0)
             {
-                MessageBox.Show("请先选择要删除的返还证件登记信息！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("请先选择要删除的返还证件登记信息！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -208,69 +208,69 @@ namespace NewVI
                 {
                     return;
                 }
-                DataRowView currentDataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
-                string str = CommonClass._BnsVIData.DeleteFanHuanZhengJian(Convert.ToInt32(currentDataBoundItem["涉案财物操作ID"]));
-                if (str != "OK")
+                DataRowView drv = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                string strRet = CommonClass._BnsVIData.DeleteFanHuanZhengJian(Convert.ToInt32(drv["涉案财物操作ID"]));
+                if (strRet != "OK")
                 {
-                    MessageBox.Show("删除失败！错误原因：" + str, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("删除失败！错误原因：" + strRet, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {
-                    currentDataBoundItem.Delete();
+                    drv.Delete();
                     this.dt.AcceptChanges();
-                    MessageBox.Show("删除成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("删除成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
 
         private void btn证件出场_Click(object sender, EventArgs e)
         {
-            DataRowView currentDataBoundItem;
+            DataRowView drv;
             if (this.dgvList.SelectedRows.Count == 0)
             {
                 MessageBox.Show("请先选择要出场的涉案证件信息！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
-                currentDataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                drv = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
                 // Booking out is handled only for the return flow. Any other operation type gets a
                 // message and nothing is changed.
-                if (currentDataBoundItem["操作类型"].ToString() == ViService.涉案财物操作类型.返还证件流程.ToString())
+                if (drv["操作类型"].ToString() == ViService.涉案财物操作类型.返还证件流程.ToString())
                 {
-                    FrmEditFanHuanZhengJianChuGui gui = new FrmEditFanHuanZhengJianChuGui();
-                    gui.iOprID = Convert.ToInt32(currentDataBoundItem["涉案财物操作ID"]);
-                    gui.ShowDialog();
+                    FrmEditFanHuanZhengJianChuGui frm = new FrmEditFanHuanZhengJianChuGui();
+                    frm.iOprID = Convert.ToInt32(drv["涉案财物操作ID"]);
+                    frm.ShowDialog();
                     this.btnSearch_Click(null, null);
                 }
                 else
                 {
-                    MessageBox.Show("未经处理的涉案操作类型！" + currentDataBoundItem["操作类型"].ToString(), "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show("未经处理的涉案操作类型！" + drv["操作类型"].ToString(), "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
         }
 
         private void btn证件进场_Click(object sender, EventArgs e)
         {
-            DataRowView currentDataBoundItem;
+            DataRowView drv;
             if (this.dgvList.SelectedRows.Count == 0)
             {
                 MessageBox.Show("请先选择要接收的涉案证件信息！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
-                currentDataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                drv = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
                 // Booking in is handled only for the detention flow. Any other operation type gets
                 // a message and nothing is changed.
-                if (currentDataBoundItem["操作类型"].ToString() == ViService.涉案财物操作类型.扣留证件流程.ToString())
+                if (drv["操作类型"].ToString() == ViService.涉案财物操作类型.扣留证件流程.ToString())
                 {
-                    FrmEditKouYaZhengJianRuGui gui = new FrmEditKouYaZhengJianRuGui();
-                    gui.iOprID = Convert.ToInt32(currentDataBoundItem["涉案财物操作ID"]);
-                    gui.ShowDialog();
+                    FrmEditKouYaZhengJianRuGui frm = new FrmEditKouYaZhengJianRuGui();
+                    frm.iOprID = Convert.ToInt32(drv["涉案财物操作ID"]);
+                    frm.ShowDialog();
                     this.btnSearch_Click(null, null);
                 }
                 else
                 {
-                    MessageBox.Show("未经处理的涉案操作类型！" + currentDataBoundItem["操作类型"].ToString(), "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show("未经处理的涉案操作类型！" + drv["操作类型"].ToString(), "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
         }
@@ -279,11 +279,11 @@ namespace NewVI
         {
             if (CommonClass.CurrentLoginUser.用户类别 != ViService.用户类别.管理员.ToString())
             {
-                MessageBox.Show("若要删除扣证登记信息，请联系单位管理员！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("若要删除扣证登记信息，请联系单位管理员！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else if (this.dgvList.SelectedRows.Count == 0)
             {
-                MessageBox.Show("请先选择要删除的扣证登记信息！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("请先选择要删除的扣证登记信息！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -291,17 +291,17 @@ namespace NewVI
                 {
                     return;
                 }
-                DataRowView currentDataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
-                string str = CommonClass._BnsVIData.DeleteKouZhengDengJi(Convert.ToInt32(currentDataBoundItem["涉案财物操作ID"]));
-                if (str != "OK")
+                DataRowView drv = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                string strRet = CommonClass._BnsVIData.DeleteKouZhengDengJi(Convert.ToInt32(drv["涉案财物操作ID"]));
+                if (strRet != "OK")
                 {
-                    MessageBox.Show("删除失败！错误原因：" + str, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("删除失败！错误原因：" + strRet, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {
-                    currentDataBoundItem.Delete();
+                    drv.Delete();
                     this.dt.AcceptChanges();
-                    MessageBox.Show("删除成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("删除成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
         }
@@ -314,13 +314,13 @@ namespace NewVI
             }
             else
             {
-                DataRowView currentDataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
-                FrmEditKouZhengDengJi ji = new FrmEditKouZhengDengJi();
-                ji.iOprID = Convert.ToInt32(currentDataBoundItem["涉案财物操作ID"]);
-                if (ji.ShowDialog() == DialogResult.OK)
+                DataRowView drv = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                FrmEditKouZhengDengJi frm = new FrmEditKouZhengDengJi();
+                frm.iOprID = Convert.ToInt32(drv["涉案财物操作ID"]);
+                if (frm.ShowDialog() == DialogResult.OK)
                 {
                     ViService.SysAdmin.查询条件DataTable _query = new ViService.SysAdmin.查询条件DataTable();
-                    _query.Add查询条件Row("O.涉案财物操作ID = @涉案财物操作ID", "涉案财物操作ID", ji.iOprID.ToString());
+                    _query.Add查询条件Row("O.涉案财物操作ID = @涉案财物操作ID", "涉案财物操作ID", frm.iOprID.ToString());
                     this.dt.Merge(CommonClass._BnsVIData.GetData(_query, this.strSelect, this.strFrom));
                 }
             }
@@ -337,17 +337,17 @@ namespace NewVI
             // The data-permission filter and then the operation-permission filter are appended to
             // the same query. If either does not return "OK", the fetch is skipped and the
             // previous rows stay on screen.
-            string str = CommonClass._BnsVIData.AddDataPermission(ref _query);
-            if (str != "OK")
+            string strRet = CommonClass._BnsVIData.AddDataPermission(ref _query);
+            if (strRet != "OK")
             {
-                MessageBox.Show(str, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(strRet, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
-                str = CommonClass._BnsVIData.AddCertOprPermission(ref _query);
-                if (str != "OK")
+                strRet = CommonClass._BnsVIData.AddCertOprPermission(ref _query);
+                if (strRet != "OK")
                 {
-                    MessageBox.Show(str, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(strRet, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
@@ -367,24 +367,24 @@ namespace NewVI
             }
             else
             {
-                DataRowView currentDataBoundItem = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
-                FrmShowCert cert = new FrmShowCert();
-                cert.iPropertyID = Convert.ToInt32(currentDataBoundItem["涉案财物ID"]);
-                cert.ShowDialog();
+                DataRowView drv = (DataRowView) this.dgvList.SelectedRows[0].DataBoundItem;
+                FrmShowCert frm = new FrmShowCert();
+                frm.iPropertyID = Convert.ToInt32(drv["涉案财物ID"]);
+                frm.ShowDialog();
             }
         }
 
         private void dgvList_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            ViService.涉案财物操作状态 _cps;
+            ViService.涉案财物操作状态 iStatus;
             // RowIndex is negative for the header row, and then there is nothing to inspect.
             if (e.RowIndex >= 0)
             {
-                DataRowView dataBoundItem = this.dgvList.Rows[e.RowIndex].DataBoundItem as DataRowView;
-                if (dataBoundItem == null) return;   // a row just removed; RowEnter follows for the row that stays
+                DataRowView drv = this.dgvList.Rows[e.RowIndex].DataBoundItem as DataRowView;
+                if (drv == null) return;   // a row just removed; RowEnter follows for the row that stays
                 // The status text must parse as an operation-status enum name. Text that does not
                 // parse gets an error message.
-                if (Enum.TryParse(dataBoundItem["操作状态"].ToString(), out _cps))
+                if (Enum.TryParse(drv["操作状态"].ToString(), out iStatus))
                 {
                     // Every action button is hidden first, so each status case turns on exactly
                     // its own set and nothing is left from the previous row.
@@ -398,7 +398,7 @@ namespace NewVI
                     this.btn返还证件审批.Visible = false;
                     this.btn证件入柜.Visible = false;
                     this.btn证件出柜.Visible = false;
-                    switch (_cps)
+                    switch (iStatus)
                     {
                         // A draft and a rejected detention behave the same: both can be edited,
                         // deleted or resubmitted.
@@ -431,11 +431,11 @@ namespace NewVI
                     }
                     // Reached only when the status parses but has no case above. All action
                     // buttons then stay hidden.
-                    MessageBox.Show("未经处理的操作状态，请联系系统管理员！" + dataBoundItem["操作状态"].ToString(), "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show("未经处理的操作状态，请联系系统管理员！" + drv["操作状态"].ToString(), "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else
                 {
-                    MessageBox.Show("错误的操作状态，请联系系统管理员！" + dataBoundItem["操作状态"].ToString(), "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show("错误的操作状态，请联系系统管理员！" + drv["操作状态"].ToString(), "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
         }
@@ -478,7 +478,7 @@ namespace NewVI
             this.groupBox1 = new GroupBox();
             this.btnSearch = new baseButton();
             this.tableLayoutPanel1 = new TableLayoutPanel();
-            this.lbl课程 = new Label();
+            this.lbl驾驶证号 = new Label();
             this.tbx驾驶证号 = new baseTextBox();
             this.tbx档案编号 = new baseTextBox();
             this.label1 = new Label();
@@ -544,7 +544,7 @@ namespace NewVI
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333f));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 16.66667f));
             this.tableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333f));
-            this.tableLayoutPanel1.Controls.Add(this.lbl课程, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.lbl驾驶证号, 0, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx驾驶证号, 1, 1);
             this.tableLayoutPanel1.Controls.Add(this.tbx档案编号, 3, 1);
             this.tableLayoutPanel1.Controls.Add(this.label1, 2, 1);
@@ -560,14 +560,14 @@ namespace NewVI
             this.tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.Percent, 33.33333f));
             this.tableLayoutPanel1.Size = new Size(685, 100);
             this.tableLayoutPanel1.TabIndex = 1;
-            this.lbl课程.AutoSize = true;
-            this.lbl课程.Dock = DockStyle.Fill;
-            this.lbl课程.Location = new Point(3, 33);
-            this.lbl课程.Name = "lbl课程";
-            this.lbl课程.Size = new Size(108, 33);
-            this.lbl课程.TabIndex = 0;
-            this.lbl课程.Text = "驾驶证号：";
-            this.lbl课程.TextAlign = ContentAlignment.MiddleRight;
+            this.lbl驾驶证号.AutoSize = true;
+            this.lbl驾驶证号.Dock = DockStyle.Fill;
+            this.lbl驾驶证号.Location = new Point(3, 33);
+            this.lbl驾驶证号.Name = "lbl驾驶证号";
+            this.lbl驾驶证号.Size = new Size(108, 33);
+            this.lbl驾驶证号.TabIndex = 0;
+            this.lbl驾驶证号.Text = "驾驶证号：";
+            this.lbl驾驶证号.TextAlign = ContentAlignment.MiddleRight;
             this.tbx驾驶证号.BackColor = SystemColors.Window;
             this.tbx驾驶证号.Dock = DockStyle.Fill;
             this.tbx驾驶证号.ForeColor = SystemColors.WindowText;
