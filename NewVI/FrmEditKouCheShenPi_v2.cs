@@ -56,8 +56,8 @@ namespace NewVI
         private void ShowData()
         {
             // One timestamp is shared by the new operation, step and property rows. The
-            // registration row at 148 takes its own DateTime.Now.
-            DateTime tDate = DateTime.Now;
+            // registration row takes its own DateTime.Now.
+            DateTime dtOprTime = DateTime.Now;
             //获取涉案财物操作
             dt涉案财物操作 = CommonClass._BnsVIData.GetOprByID(iOprID);
             // When no operation row comes back for iOprID, a new one is built with ID 0. Lookups
@@ -70,7 +70,7 @@ namespace NewVI
                 r.操作类型 = NewVI.ViService.涉案财物操作类型.扣留车辆流程.ToString();
                 r.操作流水号 = "";
                 r.操作状态 = NewVI.ViService.涉案财物操作状态.扣车登记.ToString();
-                r.操作时间 = tDate;
+                r.操作时间 = dtOprTime;
                 r.操作员账号ID = CommonClass.CurrentLoginUser.用户ID;
                 r.操作员姓名 = CommonClass.CurrentLoginUser.姓名;
                 r.操作员部门ID = CommonClass.CurrentLoginUser.部门ID;
@@ -84,67 +84,67 @@ namespace NewVI
             if (dt涉案财物操作步骤.Count == 0)
             {
                 //如果不存在，创建新记录
-                NewVI.ViService.VIData.涉案财物操作步骤Row s = dt涉案财物操作步骤.New涉案财物操作步骤Row();
-                s.涉案财物操作步骤ID = 0;
-                s.涉案财物操作ID = 0;
-                s.操作名称 = NewVI.ViService.涉案财物操作步骤.扣车登记.ToString();
+                NewVI.ViService.VIData.涉案财物操作步骤Row r = dt涉案财物操作步骤.New涉案财物操作步骤Row();
+                r.涉案财物操作步骤ID = 0;
+                r.涉案财物操作ID = 0;
+                r.操作名称 = NewVI.ViService.涉案财物操作步骤.扣车登记.ToString();
                 // The new step copies state and operator fields from operation row 0, so the
                 // operation row must be filled first.
-                s.操作状态 = dt涉案财物操作[0].操作状态;
-                s.操作时间 = tDate;
-                s.操作员账号ID = dt涉案财物操作[0].操作员账号ID;
-                s.操作员姓名 = dt涉案财物操作[0].操作员姓名;
-                s.操作员部门ID = dt涉案财物操作[0].操作员部门ID;
-                s.操作员部门名称 = dt涉案财物操作[0].操作员部门名称;
-                s.操作员单位ID = dt涉案财物操作[0].操作员单位ID;
-                s.操作员单位名称 = dt涉案财物操作[0].操作员单位名称;
-                s.备注 = "";
-                dt涉案财物操作步骤.Add涉案财物操作步骤Row(s);
+                r.操作状态 = dt涉案财物操作[0].操作状态;
+                r.操作时间 = dtOprTime;
+                r.操作员账号ID = dt涉案财物操作[0].操作员账号ID;
+                r.操作员姓名 = dt涉案财物操作[0].操作员姓名;
+                r.操作员部门ID = dt涉案财物操作[0].操作员部门ID;
+                r.操作员部门名称 = dt涉案财物操作[0].操作员部门名称;
+                r.操作员单位ID = dt涉案财物操作[0].操作员单位ID;
+                r.操作员单位名称 = dt涉案财物操作[0].操作员单位名称;
+                r.备注 = "";
+                dt涉案财物操作步骤.Add涉案财物操作步骤Row(r);
             }
             //获取涉案财物
             dt涉案财物 = CommonClass._BnsVIData.GetPropertyByID(dt涉案财物操作[0].涉案财物ID);
             if (dt涉案财物.Count == 0)
             {
-                NewVI.ViService.VIData.涉案财物Row w = this.dt涉案财物.New涉案财物Row();
-                w.涉案财物ID = 0;
-                w.部门ID = CommonClass.CurrentLoginUser.部门ID;
-                w.执法人员1ID = CommonClass.CurrentLoginUser.用户ID;
-                w.执法人员2ID = 0;
+                NewVI.ViService.VIData.涉案财物Row r = this.dt涉案财物.New涉案财物Row();
+                r.涉案财物ID = 0;
+                r.部门ID = CommonClass.CurrentLoginUser.部门ID;
+                r.执法人员1ID = CommonClass.CurrentLoginUser.用户ID;
+                r.执法人员2ID = 0;
 
-                w.保管场所ID = 0;
-                w.保管人员ID = 0;
+                r.保管场所ID = 0;
+                r.保管人员ID = 0;
 
-                w.涉案财物类别 = NewVI.ViService.涉案财物类别.涉案车辆.ToString();
-                w.涉案财物编号 = "";
-                w.备注 = "";
+                r.涉案财物类别 = NewVI.ViService.涉案财物类别.涉案车辆.ToString();
+                r.涉案财物编号 = "";
+                r.备注 = "";
 
-                w.状态 = NewVI.ViService.涉案财物状态.待进场.ToString();
-                w.状态时间 = tDate;
-                w.扣留时间 = tDate;
-                w.返还时间 = new DateTime(1900, 1, 1);
-                w.停放天数 = 0;
+                r.状态 = NewVI.ViService.涉案财物状态.待进场.ToString();
+                r.状态时间 = dtOprTime;
+                r.扣留时间 = dtOprTime;
+                r.返还时间 = new DateTime(1900, 1, 1);
+                r.停放天数 = 0;
 
-                dt涉案财物.Add涉案财物Row(w);
+                dt涉案财物.Add涉案财物Row(r);
             }
 
             //获取涉案车辆
             dt涉案车辆 = CommonClass._BnsVIData.GetVehicleByID(dt涉案财物操作[0].涉案财物ID);
             if (dt涉案车辆.Count == 0)
             {
-                NewVI.ViService.VIData.涉案车辆Row x = this.dt涉案车辆.New涉案车辆Row();
-                x.涉案财物ID = 0;
-                x.车辆类别 = "";
-                x.车牌号码 = "";
-                x.车牌颜色 = "";
-                x.发动机号 = "";
-                x.车架号 = "";
-                x.厂牌型号 = "";
-                x.车身颜色 = "";
-                x.车主姓名 = "";
-                x.车主身份证号 = "";
-                x.车主联系方式 = "";
+                NewVI.ViService.VIData.涉案车辆Row r = this.dt涉案车辆.New涉案车辆Row();
+                r.涉案财物ID = 0;
+                r.车辆类别 = "";
+                r.车牌号码 = "";
+                r.车牌颜色 = "";
+                r.发动机号 = "";
+                r.车架号 = "";
+                r.厂牌型号 = "";
+                r.车身颜色 = "";
+                r.车主姓名 = "";
+                r.车主身份证号 = "";
+                r.车主联系方式 = "";
 
-                dt涉案车辆.Add涉案车辆Row(x);
+                dt涉案车辆.Add涉案车辆Row(r);
             }
 
             ucEditVehicle1.ShowData(dt涉案财物, dt涉案车辆);
@@ -153,33 +153,33 @@ namespace NewVI
             dt扣车登记 = CommonClass._BnsVIData.GetKouCheDengJiByID(dt涉案财物操作步骤[0].涉案财物操作步骤ID);
             if (dt扣车登记.Count == 0)
             {
-                NewVI.ViService.VIData.扣车登记Row dd = this.dt扣车登记.New扣车登记Row();
-                dd.涉案财物操作步骤ID = 0;
-                dd.执法人员1ID = CommonClass.CurrentLoginUser.用户ID;
-                dd.执法人员1姓名 = CommonClass.CurrentLoginUser.姓名;
-                dd.执法人员2ID = 0;
-                dd.执法人员2姓名 = "";
-                dd.扣留原因 = "";
-                dd.扣留时间 = System.DateTime.Now;
-                dd.违法地点 = "";
-                dd.违法行为代码 = "";
-                dd.备注 = "";
+                NewVI.ViService.VIData.扣车登记Row r = this.dt扣车登记.New扣车登记Row();
+                r.涉案财物操作步骤ID = 0;
+                r.执法人员1ID = CommonClass.CurrentLoginUser.用户ID;
+                r.执法人员1姓名 = CommonClass.CurrentLoginUser.姓名;
+                r.执法人员2ID = 0;
+                r.执法人员2姓名 = "";
+                r.扣留原因 = "";
+                r.扣留时间 = System.DateTime.Now;
+                r.违法地点 = "";
+                r.违法行为代码 = "";
+                r.备注 = "";
 
-                dt扣车登记.Add扣车登记Row(dd);
+                dt扣车登记.Add扣车登记Row(r);
             }
             ucEditKouCheDengJi1.ShowData(dt扣车登记);
             //获取车辆进出场
             dt车辆进出场 = CommonClass._BnsVIData.GetCheLiangJinChuChangByID(dt涉案财物操作步骤[0].涉案财物操作步骤ID);
             if (dt车辆进出场.Count == 0)
             {
-                NewVI.ViService.VIData.车辆进出场Row cc = this.dt车辆进出场.New车辆进出场Row();
-                cc.涉案财物操作步骤ID = 0;
-                cc.里程表读数 = 0;
-                cc.车辆外观 = "";
-                cc.车内物品 = "";
-                cc.车上货物 = "";
-                cc.停车位编号 = "";
-                dt车辆进出场.Add车辆进出场Row(cc);
+                NewVI.ViService.VIData.车辆进出场Row r = this.dt车辆进出场.New车辆进出场Row();
+                r.涉案财物操作步骤ID = 0;
+                r.里程表读数 = 0;
+                r.车辆外观 = "";
+                r.车内物品 = "";
+                r.车上货物 = "";
+                r.停车位编号 = "";
+                dt车辆进出场.Add车辆进出场Row(r);
             }
             ucEditCheLiangJinChuChang1.ShowData(dt车辆进出场);
 
@@ -193,24 +193,24 @@ namespace NewVI
             {
                 // Each control's GetData returns "OK" or a message to show. The first failure
                 // stops the save before any IDs are drawn.
-                String r = ucEditVehicle1.GetData(dt涉案财物, dt涉案车辆);
+                String strResult = ucEditVehicle1.GetData(dt涉案财物, dt涉案车辆);
 
-                if (r != "OK")
+                if (strResult != "OK")
                 {
-                    System.Windows.Forms.MessageBox.Show(r, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    System.Windows.Forms.MessageBox.Show(strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
 
-                r = ucEditKouCheDengJi1.GetData(dt扣车登记);
-                if (r != "OK")
+                strResult = ucEditKouCheDengJi1.GetData(dt扣车登记);
+                if (strResult != "OK")
                 {
-                    System.Windows.Forms.MessageBox.Show(r, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    System.Windows.Forms.MessageBox.Show(strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                r = ucEditCheLiangJinChuChang1.GetData(dt车辆进出场);
-                if (r != "OK")
+                strResult = ucEditCheLiangJinChuChang1.GetData(dt车辆进出场);
+                if (strResult != "OK")
                 {
-                    System.Windows.Forms.MessageBox.Show(r, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    System.Windows.Forms.MessageBox.Show(strResult, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
 
@@ -229,7 +229,7 @@ namespace NewVI
                     return;
                 }
 
-                DateTime oTime = DateTime.Now;
+                DateTime dtOprTime = DateTime.Now;
                 //save data
                 if (dt涉案财物[0].RowState == DataRowState.Added)//如是新增完成初始化
                 {
@@ -243,7 +243,7 @@ namespace NewVI
                   
                 // The state is set back to 待进场 on every save, including for an existing property.
                 dt涉案财物[0].状态 = NewVI.ViService.涉案财物状态.待进场.ToString();
-                dt涉案财物[0].状态时间 = oTime;
+                dt涉案财物[0].状态时间 = dtOprTime;
                 dt涉案财物[0].扣留时间 = dt扣车登记[0].扣留时间;
 
                 //涉案财物操作(只需处理添加的新记录）
@@ -260,7 +260,7 @@ namespace NewVI
                     this.dt涉案财物操作[0].操作流水号 = CommonClass._BnsVIData.GetOprNo();
                 }
                 dt涉案财物操作[0].操作状态 = NewVI.ViService.涉案财物操作状态.扣车登记.ToString();
-                dt涉案财物操作[0].操作时间 = oTime;
+                dt涉案财物操作[0].操作时间 = dtOprTime;
                 dt涉案财物操作[0].操作员账号ID = CommonClass.CurrentLoginUser.用户ID;
                 dt涉案财物操作[0].操作员姓名 = CommonClass.CurrentLoginUser.姓名;
                 dt涉案财物操作[0].操作员部门ID = CommonClass.CurrentLoginUser.部门ID;
@@ -277,7 +277,7 @@ namespace NewVI
                 }
 
                 dt涉案财物操作步骤[0].操作状态 = this.dt涉案财物操作[0].操作状态;
-                dt涉案财物操作步骤[0].操作时间 =oTime;
+                dt涉案财物操作步骤[0].操作时间 =dtOprTime;
                 dt涉案财物操作步骤[0].操作员账号ID = dt涉案财物操作[0].操作员账号ID;
                 dt涉案财物操作步骤[0].操作员姓名 = dt涉案财物操作[0].操作员姓名;
                 dt涉案财物操作步骤[0].操作员部门ID = dt涉案财物操作[0].操作员部门ID;
@@ -297,10 +297,10 @@ namespace NewVI
 
                 // Attachments and the approval are written only after this save returns "OK". A
                 // failure here leaves the form open with nothing saved.
-                r = CommonClass._BnsVIData.SaveKouCheDengJi(dt涉案财物, dt涉案车辆, dt涉案财物操作, dt涉案财物操作步骤, dt扣车登记, dt车辆进出场);
-                if (r != "OK")
+                strResult = CommonClass._BnsVIData.SaveKouCheDengJi(dt涉案财物, dt涉案车辆, dt涉案财物操作, dt涉案财物操作步骤, dt扣车登记, dt车辆进出场);
+                if (strResult != "OK")
                 {
-                    System.Windows.Forms.MessageBox.Show("无法保存扣车登记数据！错误信息为：【" + r + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    System.Windows.Forms.MessageBox.Show("无法保存扣车登记数据！错误信息为：【" + strResult + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 //Saved MultAttachment
@@ -308,10 +308,10 @@ namespace NewVI
 
                 // The approval is saved separately, after the main data. If it fails, the
                 // detention data and attachments stay saved and the form stays open.
-                r = CommonClass._BnsVIData.SaveKouCheShenPi(dt涉案财物操作[0].涉案财物操作ID, this.radioButton1.Checked == true ? NewVI.ViService.审批结论.通过 : NewVI.ViService.审批结论.不通过, tbx备注.Text,this.dtp审批日期.Value );
-                if (r != "OK")
+                strResult = CommonClass._BnsVIData.SaveKouCheShenPi(dt涉案财物操作[0].涉案财物操作ID, this.radioButton1.Checked == true ? NewVI.ViService.审批结论.通过 : NewVI.ViService.审批结论.不通过, tbx备注.Text,this.dtp审批日期.Value );
+                if (strResult != "OK")
                 {
-                    System.Windows.Forms.MessageBox.Show("无法保存审批意见！错误信息为：【" + r + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    System.Windows.Forms.MessageBox.Show("无法保存审批意见！错误信息为：【" + strResult + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
@@ -321,10 +321,10 @@ namespace NewVI
                 System.Windows.Forms.MessageBox.Show("保存成功！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.DialogResult = DialogResult.OK;
             }
-            catch (System.Exception a)
+            catch (System.Exception err)
             {
                 // Any exception during the save is shown to the user, and the form stays open.
-                System.Windows.Forms.MessageBox.Show(a.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(err.Message, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -144,9 +144,9 @@ namespace NewVI
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            string[] params_rtf = BuildPrintData(iOprID);
-            if (Array.TrueForAll(params_rtf, s => s == null)) return; // all null: the builder has said what is missing
-            CommonClass.PrintExcel("002_行政强制措施审批表.xlsx", params_rtf);
+            string[] arrParams = BuildPrintData(iOprID);
+            if (Array.TrueForAll(arrParams, s => s == null)) return; // all null: the builder has said what is missing
+            CommonClass.PrintExcel("002_行政强制措施审批表.xlsx", arrParams);
         }
 
         /// <summary>
@@ -158,8 +158,7 @@ namespace NewVI
         public static string[] BuildPrintData(int iOprID)
         {
             // Indexes 0 to 18 are used; 18 is the seal.
-            int intFieldsNum = 19;
-            string[] arrParams = new string[intFieldsNum];
+            string[] arrParams = new string[19];
             //以下全面获取需要的对象
             //查找操作步骤记录
             ViService.VIData.涉案财物操作步骤DataTable t涉案财物操作步骤 = CommonClass._BnsVIData.GetOprStepsByOprIDAndStepType(iOprID,
@@ -288,13 +287,13 @@ namespace NewVI
             //以下是单位公章
             if (CommonClass.CurrentOrgan.是否打印单位公章)
             {
-                string file1 = System.Windows.Forms.Application.StartupPath + "\\SealPicture4Print.png";
+                string sLocalSealFile = System.Windows.Forms.Application.StartupPath + "\\SealPicture4Print.png";
                 string sResult = CommonClass.GetRemoteSealPicture(CommonClass.CurrentLoginUser.执法机构ID);
                 if (sResult == "OK")
                 {
                     // The picImage value is "picImage,path,width,height". The seal overlays row 2,
                     // column C.
-                    arrParams[18] = string.Format("{0}^{1}^{2}", 2, "C", "picImage," + file1 + ",119,109");
+                    arrParams[18] = string.Format("{0}^{1}^{2}", 2, "C", "picImage," + sLocalSealFile + ",119,109");
                 }
                 else
                 {

@@ -154,19 +154,19 @@ namespace NewVI
             try
             {
                 //涉案资金数据校验
-                string r = ucEditFund1.GetData(dt涉案财物, dt涉案资金);
+                string sRet = ucEditFund1.GetData(dt涉案财物, dt涉案资金);
                 // GetData returns "OK" or a message for the user; nothing is written before both
                 // checks pass.
-                if (r != "OK")
+                if (sRet != "OK")
                 {
-                    MessageBox.Show(r, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(sRet, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 //资金登记数据校验
-                r = ucEditZiJinDengJi1.GetData(dt资金登记);
-                if (r != "OK")
+                sRet = ucEditZiJinDengJi1.GetData(dt资金登记);
+                if (sRet != "OK")
                 {
-                    MessageBox.Show(r, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(sRet, "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 // One timestamp for every state and operation time written by this save.
@@ -226,12 +226,12 @@ namespace NewVI
                     dt资金登记[0].涉案财物操作步骤ID = dt涉案财物操作步骤[0].涉案财物操作步骤ID;
                 }
                 //保存登记信息
-                r = CommonClass._BnsVIData.SaveZiJinDengJi(
+                sRet = CommonClass._BnsVIData.SaveZiJinDengJi(
                         dt涉案财物, dt涉案资金, dt涉案财物操作, dt涉案财物操作步骤, dt资金登记);
                 // On failure the dialog stays open; attachments are not saved.
-                if (r != "OK")
+                if (sRet != "OK")
                 {
-                    MessageBox.Show("无法保存资金登记数据！错误信息为：【" + r + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("无法保存资金登记数据！错误信息为：【" + sRet + "】", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 //保存登记附件

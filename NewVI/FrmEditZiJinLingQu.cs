@@ -56,7 +56,7 @@ namespace NewVI
 
         private void ShowData()
         {
-            DateTime dt = DateTime.Now;
+            DateTime dtNow = DateTime.Now;
 
             #region 涉案财物操作及相关信息
             dt涉案财物操作 = CommonClass._BnsVIData.GetOprByID(iOprID);
@@ -72,7 +72,7 @@ namespace NewVI
                 // value is stored.
                 row.操作流水号 = CommonClass._BnsVIData.GetOprNo();
                 row.操作状态 = 涉案财物操作状态.资金领取登记.ToString();
-                row.操作时间 = dt;
+                row.操作时间 = dtNow;
                 row.操作员账号ID = CommonClass.CurrentLoginUser.用户ID;
                 row.操作员姓名 = CommonClass.CurrentLoginUser.姓名;
                 row.操作员部门ID = CommonClass.CurrentLoginUser.部门ID;
@@ -92,7 +92,7 @@ namespace NewVI
                 row.涉案财物操作ID = dt涉案财物操作[0].涉案财物操作ID;
                 row.操作名称 = 涉案财物操作步骤.资金领取登记.ToString();
                 row.操作状态 = dt涉案财物操作[0].操作状态;
-                row.操作时间 = dt;
+                row.操作时间 = dtNow;
                 row.操作员账号ID = dt涉案财物操作[0].操作员账号ID;
                 row.操作员姓名 = dt涉案财物操作[0].操作员姓名;
                 row.操作员部门ID = dt涉案财物操作[0].操作员部门ID;
@@ -118,7 +118,7 @@ namespace NewVI
                 row.执法人员2姓名 = "";
                 // Deadline is seven days from when the form loaded, e.g. loaded Monday 10:00 gives
                 // the following Monday 10:00.
-                row.领取截止日期 = dt.AddDays(7);
+                row.领取截止日期 = dtNow.AddDays(7);
                 row.领取人姓名 = "";
                 row.领取人身份证号 = "";
                 row.领取人联系方式 = "";
@@ -180,10 +180,10 @@ namespace NewVI
                 #endregion
 
                 #region 更新数据
-                DateTime dt = DateTime.Now;
+                DateTime dtNow = DateTime.Now;
                 //涉案财物
                 dt涉案财物[0].状态 = 涉案财物状态.待返还.ToString();
-                dt涉案财物[0].状态时间 = dt;
+                dt涉案财物[0].状态时间 = dtNow;
 
                 //涉案财物操作
                 if (dt涉案财物操作[0].RowState == System.Data.DataRowState.Added)
@@ -197,7 +197,7 @@ namespace NewVI
                 // A rejected operation goes back to registration here, so it can be approved
                 // again.
                 dt涉案财物操作[0].操作状态 = 涉案财物操作状态.资金领取登记.ToString();
-                dt涉案财物操作[0].操作时间 = dt;
+                dt涉案财物操作[0].操作时间 = dtNow;
                 dt涉案财物操作[0].操作员账号ID = CommonClass.CurrentLoginUser.用户ID;
                 dt涉案财物操作[0].操作员姓名 = CommonClass.CurrentLoginUser.姓名;
                 dt涉案财物操作[0].操作员部门ID = CommonClass.CurrentLoginUser.部门ID;
@@ -214,7 +214,7 @@ namespace NewVI
                 }
                 // Copies from the operation row, so this must follow the updates above.
                 dt涉案财物操作步骤[0].操作状态 = dt涉案财物操作[0].操作状态;
-                dt涉案财物操作步骤[0].操作时间 = dt;
+                dt涉案财物操作步骤[0].操作时间 = dtNow;
                 dt涉案财物操作步骤[0].操作员账号ID = dt涉案财物操作[0].操作员账号ID;
                 dt涉案财物操作步骤[0].操作员姓名 = dt涉案财物操作[0].操作员姓名;
                 dt涉案财物操作步骤[0].操作员部门ID = dt涉案财物操作[0].操作员部门ID;
